@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+
+namespace GaldeLia
+{
+    public partial class LargeWarning : Form
+    {
+        public LargeWarning()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Designer subscribes both empty handlers; deleting either method requires removing its
+        /// event wiring too.
+        /// </summary>
+        private void LargeWarning_Load(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void LargeWarning_FormClosed(object sender, FormClosedEventArgs e)
+        {
+
+        }
+    }
+}
