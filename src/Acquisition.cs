@@ -278,7 +278,7 @@ namespace GaldeLia
 
                             // A unit reporting no Sensor1 type is defaulted to a thermocouple in
                             // time-poll mode.
-                            if (DeviceType.Sensor1 != ELRINIA_M5Constant.SensorKind_Type.Null)
+                            if (DeviceType.Sensor1 != ELRINIA_M5Constant.SensorKind_Type.None)
                             {
                                 Beetle[NumberOfBeetle].Sensor1 = DeviceType.Sensor1;
                             }

@@ -807,88 +807,88 @@ namespace GaldeLia
                 Material.ProductName.Name[Idx] = r.ReadString();
             }
 
-            Material.Molding = new BaseData.Molding_Type();
+            Material.Molding = new BaseData.Moliding_TYpe();
             Material.Molding.Moldability = (BaseData.Grade_Type)(r.ReadInt16());
-            Material.Molding.PresureMoldTemp = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Molding.PresureMoldTemp = new BaseData.Range_Type();
             Material.Molding.PresureMoldTemp.Minimum = r.ReadSingle();
             Material.Molding.PresureMoldTemp.Maximum = r.ReadSingle();
-            Material.Molding.InjectionMoldTemp = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Molding.InjectionMoldTemp = new BaseData.Range_Type();
             Material.Molding.InjectionMoldTemp.Minimum = r.ReadSingle();
             Material.Molding.InjectionMoldTemp.Maximum = r.ReadSingle();
-            Material.Molding.CompressionRate = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Molding.CompressionRate = new BaseData.Range_Type();
             Material.Molding.CompressionRate.Minimum = r.ReadSingle();
             Material.Molding.CompressionRate.Maximum = r.ReadSingle();
 
             Material.Physical = new BaseData.Physical_Type();
-            Material.Physical.Gravity = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Physical.Gravity = new BaseData.Range_Type();
             Material.Physical.Gravity.Minimum = r.ReadSingle();
             Material.Physical.Gravity.Maximum = r.ReadSingle();
-            Material.Physical.Capacity = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Physical.Capacity = new BaseData.Range_Type();
             Material.Physical.Capacity.Minimum = r.ReadSingle();
             Material.Physical.Capacity.Maximum = r.ReadSingle();
-            Material.Physical.Difraction = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Physical.Difraction = new BaseData.Range_Type();
             Material.Physical.Difraction.Minimum = r.ReadSingle();
             Material.Physical.Difraction.Maximum = r.ReadSingle();
             Material.Physical.Clearness = (BaseData.Clearness_Type)(r.ReadInt16());
-            Material.Physical.Absorbance = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Physical.Absorbance = new BaseData.Range_Type();
             Material.Physical.Absorbance.Minimum = r.ReadSingle();
             Material.Physical.Absorbance.Maximum = r.ReadSingle();
 
-            Material.Mechanical = new BaseData.Mechanical_Type();
-            Material.Mechanical.Tention = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Mechanical = new BaseData.Mechanical_TYpe();
+            Material.Mechanical.Tention = new BaseData.Range_Type();
             Material.Mechanical.Tention.Minimum = r.ReadSingle();
             Material.Mechanical.Tention.Maximum = r.ReadSingle();
-            Material.Mechanical.Expansion = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Mechanical.Expansion = new BaseData.Range_Type();
             Material.Mechanical.Expansion.Minimum = r.ReadSingle();
             Material.Mechanical.Expansion.Maximum = r.ReadSingle();
-            Material.Mechanical.Elasticity = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Mechanical.Elasticity = new BaseData.Range_Type();
             Material.Mechanical.Elasticity.Minimum = r.ReadSingle();
             Material.Mechanical.Elasticity.Maximum = r.ReadSingle();
-            Material.Mechanical.Compression = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Mechanical.Compression = new BaseData.Range_Type();
             Material.Mechanical.Compression.Minimum = r.ReadSingle();
             Material.Mechanical.Compression.Maximum = r.ReadSingle();
-            Material.Mechanical.Bending = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Mechanical.Bending = new BaseData.Range_Type();
             Material.Mechanical.Bending.Minimum = r.ReadSingle();
             Material.Mechanical.Bending.Maximum = r.ReadSingle();
-            Material.Mechanical.Izot = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Mechanical.Izot = new BaseData.Range_Type();
             Material.Mechanical.Izot.Minimum = r.ReadSingle();
             Material.Mechanical.Izot.Maximum = r.ReadSingle();
-            Material.Mechanical.Hardness = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Mechanical.Hardness = new BaseData.Range_Type();
             Material.Mechanical.Hardness.Minimum = r.ReadSingle();
             Material.Mechanical.Hardness.Maximum = r.ReadSingle();
 
             Material.Thermo = new BaseData.Thermo_Type();
-            Material.Thermo.Conductivity = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Thermo.Conductivity = new BaseData.Range_Type();
             Material.Thermo.Conductivity.Minimum = r.ReadSingle();
             Material.Thermo.Conductivity.Maximum = r.ReadSingle();
-            Material.Thermo.SpecificHeat = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Thermo.SpecificHeat = new BaseData.Range_Type();
             Material.Thermo.SpecificHeat.Minimum = r.ReadSingle();
             Material.Thermo.SpecificHeat.Maximum = r.ReadSingle();
-            Material.Thermo.Expansion = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Thermo.Expansion = new BaseData.Range_Type();
             Material.Thermo.Expansion.Minimum = r.ReadSingle();
             Material.Thermo.Expansion.Maximum = r.ReadSingle();
-            Material.Thermo.HighestTemp = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Thermo.HighestTemp = new BaseData.Range_Type();
             Material.Thermo.HighestTemp.Minimum = r.ReadSingle();
             Material.Thermo.HighestTemp.Maximum = r.ReadSingle();
-            Material.Thermo.DeformTemp = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Thermo.DeformTemp = new BaseData.Range_Type();
             Material.Thermo.DeformTemp.Minimum = r.ReadSingle();
             Material.Thermo.DeformTemp.Maximum = r.ReadSingle();
 
             Material.Electric = new BaseData.Electric_Type();
-            Material.Electric.Registance = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Electric.Registance = new BaseData.DRange_Type();
             // Registance is the only range kept as doubles.
             Material.Electric.Registance.Minimum = r.ReadDouble();
             Material.Electric.Registance.Maximum = r.ReadDouble();
-            Material.Electric.IsolationShort = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Electric.IsolationShort = new BaseData.Range_Type();
             Material.Electric.IsolationShort.Minimum = r.ReadSingle();
             Material.Electric.IsolationShort.Maximum = r.ReadSingle();
-            Material.Electric.IsolationStep = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Electric.IsolationStep = new BaseData.Range_Type();
             Material.Electric.IsolationStep.Minimum = r.ReadSingle();
             Material.Electric.IsolationStep.Maximum = r.ReadSingle();
-            Material.Electric.DiaElectric = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Electric.DiaElectric = new BaseData.Range_Type();
             Material.Electric.DiaElectric.Minimum = r.ReadSingle();
             Material.Electric.DiaElectric.Maximum = r.ReadSingle();
-            Material.Electric.AgainstArc = new BaseData.MATERIAL_MINMAX_TYPE();
+            Material.Electric.AgainstArc = new BaseData.Range_Type();
             Material.Electric.AgainstArc.Minimum = r.ReadSingle();
             Material.Electric.AgainstArc.Maximum = r.ReadSingle();
 
@@ -902,31 +902,31 @@ namespace GaldeLia
             Material.Chemical.WeakAlcaline = (BaseData.Grade_Type)(r.ReadInt16());
             Material.Chemical.StrongAlcaline = (BaseData.Grade_Type)(r.ReadInt16());
 
-            Material.DieTemp = new BaseData.DieTemp_Type();
+            Material.DieTemp = new BaseData.Limit_Type();
             Material.DieTemp.PermittedMin = r.ReadSingle();
             Material.DieTemp.PermittedMax = r.ReadSingle();
             Material.DieTemp.AbsoluteMin = r.ReadSingle();
             Material.DieTemp.AbsoluteMax = r.ReadSingle();
 
-            Material.Pressure = new BaseData.Pressure_Type();
+            Material.Pressure = new BaseData.Limit_Type();
             Material.Pressure.PermittedMin = r.ReadSingle();
             Material.Pressure.PermittedMax = r.ReadSingle();
             Material.Pressure.AbsoluteMin = r.ReadSingle();
             Material.Pressure.AbsoluteMax = r.ReadSingle();
 
-            Material.Flow = new BaseData.Flow_Type();
+            Material.Flow = new BaseData.Limit_Type();
             Material.Flow.PermittedMin = r.ReadSingle();
             Material.Flow.PermittedMax = r.ReadSingle();
             Material.Flow.AbsoluteMin = r.ReadSingle();
             Material.Flow.AbsoluteMax = r.ReadSingle();
 
-            Material.Accel = new BaseData.Accel_Type();
+            Material.Accel = new BaseData.Limit_Type();
             Material.Accel.PermittedMin = r.ReadSingle();
             Material.Accel.PermittedMax = r.ReadSingle();
             Material.Accel.AbsoluteMin = r.ReadSingle();
             Material.Accel.AbsoluteMax = r.ReadSingle();
 
-            Material.Humidity = new BaseData.Humidity_Type();
+            Material.Humidity = new BaseData.Limit_Type();
             Material.Humidity.PermittedMin = r.ReadSingle();
             Material.Humidity.PermittedMax = r.ReadSingle();
             Material.Humidity.AbsoluteMin = r.ReadSingle();

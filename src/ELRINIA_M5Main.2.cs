@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace GaldeLia
 {
-    public partial class ELRINIA_M5Main : Form
+    public partial class MDTW_M5Main : Form
     {
         //Beetle
         #region "Beetle00"

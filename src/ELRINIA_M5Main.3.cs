@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace GaldeLia
 {
-    public partial class ELRINIA_M5Main : System.Windows.Forms.Form
+    public partial class MDTW_M5Main : System.Windows.Forms.Form
     {
         #region  [Beetle02]
 

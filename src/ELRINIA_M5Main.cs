@@ -5,7 +5,7 @@ using System.Threading;
 
 namespace GaldeLia
 {
-    public partial class ELRINIA_M5Main : Form
+    public partial class MDTW_M5Main : Form
     {
         private void panelBeetle05_MouseClick(object sender, MouseEventArgs e)
         {

@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using ELRINIA_M5_LPR2430_0002;
+// using ELRINIA_M5_LPR2430_0002;
 using LPR2430ERAV2;
 
 

@@ -3,19 +3,22 @@ namespace GaldeLia
     // クラス名：MDTW_M5Constant
     // 　機能　：共通定数定義
     // 　備考　：Define文の代用　 
-    public class MDTW_M5Constant
+    public class ELRINIA_M5Constant
     {
         // アプリケーション情報
         public const int Time_Interval = 50;                            // 時間周期
         public const int Interval_Timing = 5;                           // 局間のタイミング 5ms
-        public const int Check_Internal = 20;                           // 無線故障検出時間　20msec
+        public const int INTERVAL_MINUTE = 20;                          // 無線故障検出時間　20分
         public const int Start_MaxWait = 45;                            // 開始の最大待ち回数
-        public const int Max_Remote = 8;                                // 子機の最大子機数
+        public const int MAX_REMOTE = 8;                                // 子機の最大子機数
         public const int Max_SensorKind = 5;                            // センサー小分類最大値
-        public const int Max_Beetle = 20;                               // ビートルの最大配置数
+        public const int MAX_BEETLE = 20;                               // ビートルの最大配置数
         public const int Max_Material = 18;                             // 材質の最大数
         public const int Max_listOut = 30;                              // リスト出力最大値
-        public const int Max_Measurement = 2048;                        // 計測点の最大値 
+        public const int MAX_MEASURED = 2048;                           // 計測点の最大値 
+        public const int T_RECEIVE = 300;                               // 子機の応答待ち時間 300ms
+        public const byte MID_SENSOR1UPPER = 0x01, MID_SENSOR1LOWER = 0x02, MID_SENSOR2UPPER = 0x04, MID_SENSOR2LOWER = 0x08;   // 測定状態ビット
+        public const byte MID_SENSOR3UPPER = 0x10, MID_SENSOR3LOWER = 0x20, MID_NODATA = 0x40, MID_NOREPLY = 0x80;
 
         public const int AverageCount = 3;                              // 測定系の移動平均測定回数
         public const int MesRepeatCount = 3;                            // 動作保証時の測定回数
@@ -34,7 +37,7 @@ namespace GaldeLia
         public const int SizeYGraph = 260;                              // グラフＹ軸サイズ
         public const ushort Graph_YMin = 0;                             // Ｙ最小値
         /// <summary>
-        /// The Y range of 0 to 2048 matches Max_Measurement.
+        /// The Y range of 0 to 2048 matches MAX_MEASURED.
         /// </summary>
         public const ushort Graph_YMax = 2048;                          // Ｙ最大値
 

@@ -2,7 +2,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Drawing;
 using System;
-using LPR2430ERAPIWCF;
+// using LPR2430ERAPIWCF;
 
 namespace GaldeLia
 {

@@ -27,6 +27,7 @@ namespace GaldeLia
         const float FontSizeLabelMAC = (float)9.0;
         // 名前表示
         const float FontSizeLabelName = (float)(10.5);
+        const float FontSizeMeasureButton = FontSizeSensor, FontSizeAxis = FontSizeLabelAxis, FontSizeXAxis = FontSizeLabelUnit, FontSizeRemoteName = FontSizeLabelName;
 
         // パネル
         const int PosXLeftMost = 5;

@@ -469,6 +469,7 @@ namespace GaldeLia
                     break;
             }
         }
+        private void Calcul_Rect(int Remote, int Sensor, MDTW_M5Constant.MainDisplay_Type Mode) { Calcul_Rect(Remote, Sensor, Mode == MDTW_M5Constant.MainDisplay_Type.Graph ? 1 : 0); }
 
         /// <summary>
         /// The statistics use the first LastDisplayed - 1 samples. With LastDisplayed of 1 or less,

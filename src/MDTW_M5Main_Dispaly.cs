@@ -8,6 +8,7 @@ namespace GaldeLia
     {
         // 表示基本位置
         #region :: Display Position ::
+#if false
         // Beetle部
         const int PosYMAC = 40;
         const int PosYRemoteName = 58;
@@ -40,12 +41,14 @@ namespace GaldeLia
         const int PosYAxisX = 295;
         // ログ部
         const int PosXRichText = PosXGraph - 36;
+#endif
         #endregion
 
         // 警告表示ボタン
-        const int PosWarningY = 255;
+        // const int PosWarningY = 255;
 
         #region :: [Beetle07] 定義群 ::
+#if false
         const string WarningText = "警告";
 
         private Panel panelBeetle07;
@@ -71,6 +74,7 @@ namespace GaldeLia
         private Button buttonWarning07;                 // 警告表示
         private PictureBox GraphBoxBeetle07;            // GraphPB
         private RichTextBox richTextBoxBeetle07;
+#endif
         private void Creat_buttonSelect07()
         {
             // Disposing the old button removes it from the panel before a new one is added, so

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Threading;//スレッドを使うのに必要
 
 using LPR2430ERAV2;
-using MDTW_Library;
+// using MDTW_Library;
 
 namespace GaldeLia
 {

@@ -627,11 +627,11 @@ namespace GaldeLia
 				// A sensor counts as active only when the unit reported a kind other than
 				// Sensor.None. This flag is set after Set_SingleSensor, so it overrides whatever
 				// Active value that call produced.
-				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor1.Active	= (ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor1 != ELRINIA_M5Constant.Sensor.None ? true : false);
+				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor1.Active	= (ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor1 != ELRINIA_M5Constant.SensorKind_Type.None ? true : false);
 				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor2			= ELRINIA_M5Parameter.Set_SingleSensor(ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor2);
-				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor2.Active	= (ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor2 != ELRINIA_M5Constant.Sensor.None ? true : false);
+				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor2.Active	= (ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor2 != ELRINIA_M5Constant.SensorKind_Type.None ? true : false);
 				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor3			= ELRINIA_M5Parameter.Set_SingleSensor(ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor3);
-				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor3.Active	= (ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor3 != ELRINIA_M5Constant.Sensor.None ? true : false);
+				ELRINIA_M5Parameter.Remote[BeetleNumber].Sensor3.Active	= (ELRINIA_M5Parameter.Beetle[BeetleNumber].Sensor3 != ELRINIA_M5Constant.SensorKind_Type.None ? true : false);
 				// An empty slot still gets copied, with Active false, so a site left over from an
 				// earlier network is overwritten rather than kept. Its name is replaced with the
 				// placeholder because the empty scan entry has no usable name.

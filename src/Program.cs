@@ -14,7 +14,7 @@ namespace GaldeLia
             // Visual styles must be enabled before any form is created, so this comes first.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new ELRINIA_M5Main());
+            Application.Run(new MDTW_M5Main());
         }
     }
 }

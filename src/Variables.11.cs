@@ -3,7 +3,7 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-using KEYENCE.LPR2430.ethernet;
+// using KEYENCE.LPR2430.ethernet;
 
 namespace GaldeLia
 {

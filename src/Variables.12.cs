@@ -105,7 +105,7 @@ namespace GaldeLia
                     // twice by its own name.
                     comboBoxDetailSensor1Method.Items.Add(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Method);    // 現在の測定タイプ
 
-                    if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Method != ELRINIA_M5Constant.Acquisition_Type.DATEntry)          // DAT Entry
+                    if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Method != ELRINIA_M5Constant.Acquisition_Type.TimePoll)          // DAT Entry
                         comboBoxDetailSensor1Method.Items.Add("時間指定");
 
                     if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Method != ELRINIA_M5Constant.Acquisition_Type.TimerEvent)          // Timer Event
@@ -129,7 +129,7 @@ namespace GaldeLia
 
                     comboBoxDetailSensor2Method.Items.Add(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Method);    // 現在の測定タイプ
 
-                    if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Method != ELRINIA_M5Constant.Acquisition_Type.DATEntry)          // DAT Entry
+                    if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Method != ELRINIA_M5Constant.Acquisition_Type.TimePoll)          // DAT Entry
                         comboBoxDetailSensor2Method.Items.Add("時間指定");
 
                     if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Method != ELRINIA_M5Constant.Acquisition_Type.TimerEvent)          // Timer Event
@@ -151,7 +151,7 @@ namespace GaldeLia
 
                     comboBoxDetailSensor3Method.Items.Add(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Method);      // 現在の測定タイプ
 
-                    if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Method != ELRINIA_M5Constant.Acquisition_Type.DATEntry)          // DAT Entry
+                    if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Method != ELRINIA_M5Constant.Acquisition_Type.TimePoll)          // DAT Entry
                         comboBoxDetailSensor3Method.Items.Add("時間指定");
 
                     if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Method != ELRINIA_M5Constant.Acquisition_Type.TimerEvent)          // Timer Event

@@ -160,7 +160,7 @@ namespace GaldeLia
                 if (MessageBox.Show("内容が変更されました。変更した内容を保存しますか？", "プラスチック材料の変更保存", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // The whole current Plastic is written through the file system object.
-                    this.ELRINIA_M5FileSystem.Material_File(Plastic);
+                    ELRINIA_M5FileSystem.Material_File(Plastic);
                 }
                 // Only when the window was opened for a remote unit does the material also go to
                 // the selected remote entry.
@@ -643,7 +643,7 @@ namespace GaldeLia
         {
             // Reloads the material from file by the short name of stored entry 0. This replaces
             // the current Plastic and any unsaved edits to it.
-            this.Plastic = this.ELRINIA_M5FileSystem.Material_File(ELRINIA_M5Parameter.MaterialFile[0].ShortName);
+            this.Plastic = ELRINIA_M5FileSystem.Material_File(ELRINIA_M5Parameter.MaterialFile[0].ShortName);
             // The parameters are shown after the load so the labels reflect the material just
             // read.
             this.Show_PlasticParam();

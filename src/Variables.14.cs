@@ -1,9 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EXOR_Controls.LPR2430;
-using My;
-using My.Controls;
+// using EXOR_Controls.LPR2430;
+// using My;
+// using My.Controls;
 
 namespace GaldeLia
 {

@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LPR2430;
-using TWLPR2430;
+// using LPR2430;
+// using TWLPR2430;
 
 
 

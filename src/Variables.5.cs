@@ -332,7 +332,7 @@ namespace GaldeLia
                         // never shown for an undefined kind.
                         String temp = String.Format("{0}  {1}\n", ELRINIA_M5Constant.EnumName_SensorKind(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Kind)
                                                                 , ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.SensorInfo); //センサ名と詳細情報
-                        if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Kind != ELRINIA_M5Constant.Remote_Sensor_Type.Undefined)
+                        if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Kind != ELRINIA_M5Constant.SensorKind_Type.None)
                         {
                             // The unit comes from the sensor kind, so it is looked up only once
                             // the kind is known not to be Undefined.
@@ -358,7 +358,7 @@ namespace GaldeLia
                         // buttons are not formatted identically.
                         String temp = String.Format("{0} 説明:{1}\n", ELRINIA_M5Constant.EnumName_SensorKind(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Kind)
                                                                       , ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.SensorInfo); //センサ名と詳細情報
-                        if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Kind != ELRINIA_M5Constant.Remote_Sensor_Type.Undefined)
+                        if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Kind != ELRINIA_M5Constant.SensorKind_Type.None)
                         {
                             String unit = ELRINIA_M5Constant.EnumName_Unit(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Kind);
                             temp += String.Format("許容上限:{0:0.0}{1} 許容下限: {2:0.0} {3}\n"
@@ -376,7 +376,7 @@ namespace GaldeLia
                     {
                         String temp = String.Format("{0} 説明:{1}\n", ELRINIA_M5Constant.EnumName_SensorKind(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Kind)
                                                                       , ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.SensorInfo); //センサ名と詳細情報
-                        if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Kind != ELRINIA_M5Constant.Remote_Sensor_Type.Undefined)
+                        if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Kind != ELRINIA_M5Constant.SensorKind_Type.None)
                         {
                             String unit = ELRINIA_M5Constant.EnumName_Unit(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Kind);
                             temp += String.Format("許容上限:{0:0.0}{1} 許容下限: {2:0.0} {3}\n"

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using LPR2430ERA;
+// using LPR2430ERA;
 
 namespace GaldeLia
 {

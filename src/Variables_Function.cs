@@ -234,7 +234,7 @@ namespace GaldeLia
 		{
 			comboBoxBeetleMethod.Items.Clear();
 			comboBoxBeetleMethod.Items.Add(MDTW_M5Constant.EnumName_Method(MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Method));
-			if (MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Method != MDTW_M5Constant.Acquisition_Type.EveryTime)
+			if (MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Method != MDTW_M5Constant.Acquisition_Type.TimePoll)
 			{
 				comboBoxBeetleMethod.Items.Add("時間指定");
 			}
@@ -260,7 +260,7 @@ namespace GaldeLia
 		{
 			comboBoxBeetleMethod.Items.Clear();
 			comboBoxBeetleMethod.Items.Add(MDTW_M5Constant.EnumName_Method(MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Method));
-			if (MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Method != MDTW_M5Constant.Acquisition_Type.EveryTime)
+			if (MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Method != MDTW_M5Constant.Acquisition_Type.TimePoll)
 			{
 				comboBoxBeetleMethod.Items.Add("時間指定");
 			}
@@ -551,7 +551,7 @@ namespace GaldeLia
 			{
 				MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].MacAddress = MDTW_M5Parameter.Beetle[Number].MAC;
 				MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].NetworkAddress = MDTW_M5Parameter.Beetle[Number].NwkAddr;
-				if (MDTW_M5Parameter.Beetle[Number].Sensor1 == MDTW_M5Constant.Sensor_Type.None)
+				if (MDTW_M5Parameter.Beetle[Number].Sensor1 == MDTW_M5Constant.SensorKind_Type.None)
 				{
 					MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1 = MDTW_M5Parameter.Init_SingleSensor();
 				}
@@ -559,7 +559,7 @@ namespace GaldeLia
 				{
 					MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1 = MDTW_M5Parameter.Set_SingleSensor(MDTW_M5Parameter.Beetle[Number].Sensor1);
 				}
-				if (MDTW_M5Parameter.Beetle[Number].Sensor2 == MDTW_M5Constant.Sensor_Type.None)
+				if (MDTW_M5Parameter.Beetle[Number].Sensor2 == MDTW_M5Constant.SensorKind_Type.None)
 				{
 					MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2 = MDTW_M5Parameter.Init_SingleSensor();
 				}
@@ -567,7 +567,7 @@ namespace GaldeLia
 				{
 					MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2 = MDTW_M5Parameter.Set_SingleSensor(MDTW_M5Parameter.Beetle[Number].Sensor2);
 				}
-				if (MDTW_M5Parameter.Beetle[Number].Sensor3 == MDTW_M5Constant.Sensor_Type.None)
+				if (MDTW_M5Parameter.Beetle[Number].Sensor3 == MDTW_M5Constant.SensorKind_Type.None)
 				{
 					MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3 = MDTW_M5Parameter.Init_SingleSensor();
 				}
