@@ -4,6 +4,9 @@ using System.IO;
 using System.Threading;
 using Xunit;
 
+// プログラムの状態はすべて static なので、テストは順に一つずつ走らせる
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GaldeLia.Tests
 {
 	// 親機の代役（stubs/BaseStation）を socat の疑似端末の奥で起動し、ポートを開く
