@@ -116,7 +116,7 @@ namespace GaldeLia
             case ELRINIA_M5Constant.MainDisplay_Type.Main:
                 // Calcul_Rect runs before MainDisplay changes, with 1 on entering graph mode and 0
                 // on returning to the main screen in the Param case.
-                Calcul_Rect( 1, ELRINIA_M5Parameter.Remote[ 5 ].DispSensor, 1 );
+                Calcul_Rect( 5, ELRINIA_M5Parameter.Remote[ 5 ].DispSensor, 1 );
                 ELRINIA_M5Parameter.MainDisplay[ 5 ] = ELRINIA_M5Constant.MainDisplay_Type.Graph;
                 buttonSelect05.Text = "グラフ";
                 buttonSelect05.BackColor = ELRINIA_M5Parameter.ColorDispGraph;
@@ -144,7 +144,7 @@ namespace GaldeLia
                 Show_Beetle05( true, true );
                 break;
             case ELRINIA_M5Constant.MainDisplay_Type.Param:
-                Calcul_Rect( 1, ELRINIA_M5Parameter.Remote[ 5 ].DispSensor, 0 );
+                Calcul_Rect( 5, ELRINIA_M5Parameter.Remote[ 5 ].DispSensor, 0 );
                 ELRINIA_M5Parameter.MainDisplay[ 5 ] = ELRINIA_M5Constant.MainDisplay_Type.Main;
                 buttonSelect05.Text = "主画面";
                 buttonSelect05.BackColor = ELRINIA_M5Parameter.ColorDispMain;

@@ -40,6 +40,7 @@ namespace GaldeLia
             this.buttonWarningDone.TabIndex = 0;
             this.buttonWarningDone.Text = "了解";
             this.buttonWarningDone.UseVisualStyleBackColor = true;
+            this.buttonWarningDone.Click += new System.EventHandler(this.buttonWarningDone_Click);
             // 
             // labelRemoteName
             // 

@@ -23,5 +23,10 @@ namespace GaldeLia
         {
 
         }
+
+        private void buttonWarningDone_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -15,9 +15,9 @@ namespace GaldeLia
             int num2 = MDTW_M5Parameter.Remote[3].ScanControl1.LastDisplayed - 1;
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, this.panelBeetle02.Width, this.panelBeetle02.Height);
             g.DrawString(MDTW_M5Parameter.Remote[3].RemoteName, new Font(this.panelBeetle03.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)130f, (float)8f);
-            string s = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, MDTW_M5Parameter.Remote[3].DispSensor, true);
+            string s = MDTW_M5Parameter.EnumFormat_SensorPermitted(3, MDTW_M5Parameter.Remote[3].DispSensor, true);
             g.DrawString(s, new Font(this.panelBeetle03.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)310f, (float)8f);
-            s = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, MDTW_M5Parameter.Remote[3].DispSensor, false);
+            s = MDTW_M5Parameter.EnumFormat_SensorPermitted(3, MDTW_M5Parameter.Remote[3].DispSensor, false);
             g.DrawString(s, new Font(this.panelBeetle03.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)460f, (float)8f);
 
             if (num2 >= 2)
@@ -179,7 +179,7 @@ namespace GaldeLia
             switch (MDTW_M5Parameter.MainDisplay[4])
             {
                 case MDTW_M5Constant.MainDisplay_Type.Main:
-                    this.Calcul_Rect(1, MDTW_M5Parameter.Remote[4].DispSensor, 1);
+                    this.Calcul_Rect(4, MDTW_M5Parameter.Remote[4].DispSensor, 1);
                     MDTW_M5Parameter.MainDisplay[4] = MDTW_M5Constant.MainDisplay_Type.Graph;
                     this.buttonSelect04.Text = "グラフ";
                     this.buttonSelect04.BackColor = MDTW_M5Parameter.ColorDispGraph;
@@ -207,7 +207,7 @@ namespace GaldeLia
                     return;
 
                 case MDTW_M5Constant.MainDisplay_Type.Param:
-                    this.Calcul_Rect(1, MDTW_M5Parameter.Remote[4].DispSensor, 0);
+                    this.Calcul_Rect(4, MDTW_M5Parameter.Remote[4].DispSensor, 0);
                     MDTW_M5Parameter.MainDisplay[4] = MDTW_M5Constant.MainDisplay_Type.Main;
                     this.buttonSelect04.Text = "主画面";
                     this.buttonSelect04.BackColor = MDTW_M5Parameter.ColorDispMain;
@@ -527,9 +527,9 @@ namespace GaldeLia
             int num2 = MDTW_M5Parameter.Remote[4].ScanControl1.LastDisplayed - 1;
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, this.panelBeetle04.Width, this.panelBeetle04.Height);
             g.DrawString(MDTW_M5Parameter.Remote[4].RemoteName, new Font(this.panelBeetle04.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)130f, (float)8f);
-            string s = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, MDTW_M5Parameter.Remote[4].DispSensor, true);
+            string s = MDTW_M5Parameter.EnumFormat_SensorPermitted(4, MDTW_M5Parameter.Remote[4].DispSensor, true);
             g.DrawString(s, new Font(this.panelBeetle04.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)310f, (float)8f);
-            s = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, MDTW_M5Parameter.Remote[4].DispSensor, false);
+            s = MDTW_M5Parameter.EnumFormat_SensorPermitted(4, MDTW_M5Parameter.Remote[4].DispSensor, false);
             g.DrawString(s, new Font(this.panelBeetle04.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)460f, (float)8f);
 
             if (num2 >= 2)

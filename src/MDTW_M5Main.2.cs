@@ -168,12 +168,12 @@ namespace GaldeLia
                 // 計測中：上下限値Lab表示なし
                 str = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[0].Sensor1.Kind);
                 str += "\n";
-                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[0].Sensor1.Kind)
                                     , MDTW_M5Parameter.Remote[0].Sensor1.PermittedMax);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[0].Sensor1.Kind);
                 str += "\n";
-                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[0].Sensor1.Kind)
                                     , MDTW_M5Parameter.Remote[0].Sensor1.PermittedMin);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[0].Sensor1.Kind);
@@ -223,12 +223,12 @@ namespace GaldeLia
                 // 計測中：上下限値Lab表示なし
                 str = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[0].Sensor2.Kind);
                 str += "\n";
-                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[0].Sensor2.Kind)
                                     , MDTW_M5Parameter.Remote[0].Sensor2.PermittedMax);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[0].Sensor2.Kind);
                 str += "\n";
-                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[0].Sensor2.Kind)
                                     , MDTW_M5Parameter.Remote[0].Sensor2.PermittedMin);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[0].Sensor2.Kind);
@@ -278,12 +278,12 @@ namespace GaldeLia
                 // 計測中：上下限値Lab表示なし
                 str = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[0].Sensor3.Kind);
                 str += "\n";
-                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[0].Sensor3.Kind)
                                     , MDTW_M5Parameter.Remote[0].Sensor3.PermittedMax);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[0].Sensor3.Kind);
                 str += "\n";
-                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[0].Sensor3.Kind)
                                     , MDTW_M5Parameter.Remote[0].Sensor3.PermittedMin);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[0].Sensor3.Kind);
@@ -1009,12 +1009,12 @@ namespace GaldeLia
                 // 計測中：上下限値Lab表示なし
                 str = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[1].Sensor1.Kind);
                 str += "\n";
-                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[1].Sensor1.Kind)
                                     , MDTW_M5Parameter.Remote[1].Sensor1.PermittedMax);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor1.Kind);
                 str += "\n";
-                str += string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(
+                str += string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(
                                     MDTW_M5Parameter.Remote[1].Sensor1.Kind)
                                     , MDTW_M5Parameter.Remote[1].Sensor1.PermittedMin);
                 str += MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor1.Kind);

@@ -32,8 +32,8 @@ namespace GaldeLia
             if (MDTW_M5Parameter.Go_Measure)
                 return;
             toolTipText = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[1].Sensor2.Kind);
-            string str1 = toolTipText + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor2.PermittedMax);
-            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor2.Kind) + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor2.PermittedMin);
+            string str1 = toolTipText + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor2.PermittedMax);
+            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor2.Kind) + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor2.PermittedMin);
             string str3 = str2 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor2.Kind);
             this.toolTipMDTWM5Main.Show(str3, (IWin32Window)this.buttonR01S2);
         }
@@ -57,8 +57,8 @@ namespace GaldeLia
             if (MDTW_M5Parameter.Go_Measure)
                 return;
             toolTipText = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[1].Sensor3.Kind);
-            string str1 = toolTipText + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor3.PermittedMax);
-            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor3.Kind) + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor3.PermittedMin);
+            string str1 = toolTipText + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor3.PermittedMax);
+            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor3.Kind) + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[1].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[1].Sensor3.PermittedMin);
             string str3 = str2 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[1].Sensor3.Kind);
             this.toolTipMDTWM5Main.Show(str3, (IWin32Window)this.buttonR01S3);
         }
@@ -484,8 +484,8 @@ namespace GaldeLia
             if (MDTW_M5Parameter.Go_Measure)
                 return;
             toolTipText = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[2].Sensor1.Kind);
-            string str1 = toolTipText + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor1.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor1.PermittedMax);
-            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor1.Kind) + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor1.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor1.PermittedMin);
+            string str1 = toolTipText + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor1.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor1.PermittedMax);
+            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor1.Kind) + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor1.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor1.PermittedMin);
             string str3 = str2 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor1.Kind);
             this.toolTipMDTWM5Main.Show(str3, (IWin32Window)this.buttonR02S1);
         }
@@ -509,8 +509,8 @@ namespace GaldeLia
             if (MDTW_M5Parameter.Go_Measure)
                 return;
             toolTipText = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[2].Sensor2.Kind);
-            string str1 = toolTipText + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor2.PermittedMax);
-            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor2.Kind) + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor2.PermittedMin);
+            string str1 = toolTipText + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor2.PermittedMax);
+            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor2.Kind) + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor2.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor2.PermittedMin);
             string str3 = str2 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor2.Kind);
             this.toolTipMDTWM5Main.Show(str3, (IWin32Window)this.buttonR02S2);
         }
@@ -534,8 +534,8 @@ namespace GaldeLia
             if (MDTW_M5Parameter.Go_Measure)
                 return;
             toolTipText = MDTW_M5Constant.EnumName_SensorKind(MDTW_M5Parameter.Remote[2].Sensor3.Kind);
-            string str1 = toolTipText + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor3.PermittedMax);
-            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor3.Kind) + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor3.PermittedMin);
+            string str1 = toolTipText + "\n" + string.Format("上限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor3.PermittedMax);
+            string str2 = str1 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor3.Kind) + "\n" + string.Format("下限:" + MDTW_M5Constant.EnumFormat_Data(MDTW_M5Parameter.Remote[2].Sensor3.Kind), (object)MDTW_M5Parameter.Remote[2].Sensor3.PermittedMin);
             string str3 = str2 + MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[2].Sensor3.Kind);
             this.toolTipMDTWM5Main.Show(str3, (IWin32Window)this.buttonR02S3);
         }

@@ -150,9 +150,9 @@ namespace GaldeLia
             // The remote name and both limit strings are drawn at fixed pixel positions 130, 310
             // and 460 along the top edge.
             g.DrawString(MDTW_M5Parameter.Remote[2].RemoteName, new System.Drawing.Font(panelBeetle02.Font.Name,10.5f), new SolidBrush(Color.Black), 130, 8);
-            string SensorUpper = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, (int)MDTW_M5Parameter.Remote[2].DispSensor, true);      // 限界値
+            string SensorUpper = MDTW_M5Parameter.EnumFormat_SensorPermitted(2, (int)MDTW_M5Parameter.Remote[2].DispSensor, true);      // 限界値
             g.DrawString(SensorUpper, new System.Drawing.Font(panelBeetle02.Font.Name, 10.5f), new SolidBrush(Color.Black), 310, 8);
-            string SensorLower = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, (int)MDTW_M5Parameter.Remote[2].DispSensor, false);     // 限界値
+            string SensorLower = MDTW_M5Parameter.EnumFormat_SensorPermitted(2, (int)MDTW_M5Parameter.Remote[2].DispSensor, false);     // 限界値
             g.DrawString(SensorLower, new System.Drawing.Font(panelBeetle02.Font.Name, 10.5f), new SolidBrush(Color.Black), 460, 8);
 
             // At least two points are needed before DrawLines is called. Below that, only the
@@ -354,7 +354,7 @@ namespace GaldeLia
                 case MDTW_M5Constant.MainDisplay_Type.Main://図14主画面なら
                         // The coefficients are computed before the graph is drawn so that
                         // Show_GraphAllBeetle03 uses scales for the current sensor.
-                        Calcul_Rect(1, (int)MDTW_M5Parameter.Remote[3].DispSensor, 1);      // 限界値計算
+                        Calcul_Rect(3, (int)MDTW_M5Parameter.Remote[3].DispSensor, 1);      // 限界値計算
                     //①通常(測定)モードからグラフ表示に切り替え
                     disp_After = MDTW_M5Constant.MainDisplay_Type.Graph;
                     MDTW_M5Parameter.MainDisplay[3] = disp_After;

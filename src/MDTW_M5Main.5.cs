@@ -26,7 +26,7 @@ namespace GaldeLia
 						case MDTW_M5Constant.MainDisplay_Type.Main :
 						{
 							// グラフ表示座標設定
-							Calcul_Rect(1, MDTW_M5Parameter.Remote[6].DispSensor, 1);
+							Calcul_Rect(6, MDTW_M5Parameter.Remote[6].DispSensor, 1);
 							MDTW_M5Parameter.MainDisplay[6] = MDTW_M5Constant.MainDisplay_Type.Graph; //ディスプレー種別を主からグラフ表示へ設定
 
 							buttonSelect06.Text = "グラフ";                //ボタン表示文字変更
@@ -70,7 +70,7 @@ namespace GaldeLia
 						case MDTW_M5Constant.MainDisplay_Type.Param :
 						{
 							// グラフZOOM座標設定
-							Calcul_Rect(1, MDTW_M5Parameter.Remote[6].DispSensor, 0);
+							Calcul_Rect(6, MDTW_M5Parameter.Remote[6].DispSensor, 0);
 							MDTW_M5Parameter.MainDisplay[6] = MDTW_M5Constant.MainDisplay_Type.Main; //ディスプレー種別をパラメータから主へ設定
 
 							buttonSelect06.Text = "主画面";                    //ボタン表示文字変更
@@ -758,7 +758,7 @@ namespace GaldeLia
 						case MDTW_M5Constant.MainDisplay_Type.Main :
 						{
 							// グラフ表示座標設定
-							Calcul_Rect(1, MDTW_M5Parameter.Remote[7].DispSensor, 1);
+							Calcul_Rect(7, MDTW_M5Parameter.Remote[7].DispSensor, 1);
 							MDTW_M5Parameter.MainDisplay[7] = MDTW_M5Constant.MainDisplay_Type.Graph; //ディスプレー種別を主からグラフ表示へ設定
 
 							buttonSelect07.Text = "グラフ"; //ボタン表示文字変更
@@ -797,7 +797,7 @@ namespace GaldeLia
 						case MDTW_M5Constant.MainDisplay_Type.Param :
 						{
 							// グラフZOOM座標設定
-							Calcul_Rect(1, MDTW_M5Parameter.Remote[7].DispSensor, 0);
+							Calcul_Rect(7, MDTW_M5Parameter.Remote[7].DispSensor, 0);
 							MDTW_M5Parameter.MainDisplay[7] = MDTW_M5Constant.MainDisplay_Type.Main; //ディスプレー種別をパラメータから主へ設定
 
 							buttonSelect07.Text = "主画面"; //ボタン表示文字変更

@@ -283,11 +283,10 @@ namespace GaldeLia
             // through.
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, panelBeetle07.Width, panelBeetle07.Height);
             g.DrawString(MDTW_M5Parameter.Remote[7].RemoteName, new System.Drawing.Font(panelBeetle07.Font.Name, 10.5f), new SolidBrush(System.Drawing.Color.Black), 130f, 8f);
-            // The limit text is formatted for remote 0, not remote 7, and only the sensor index
-            // comes from remote 7.
-            string str = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, MDTW_M5Parameter.Remote[7].DispSensor, true);
+            // The limit text is formatted for remote 7 and its shown sensor.
+            string str = MDTW_M5Parameter.EnumFormat_SensorPermitted(7, MDTW_M5Parameter.Remote[7].DispSensor, true);
             g.DrawString(str, new System.Drawing.Font(panelBeetle07.Font.Name, 10.5f), new SolidBrush(System.Drawing.Color.Black), 310f, 8f);
-            str = MDTW_M5Parameter.EnumFormat_SensorPermitted(0, MDTW_M5Parameter.Remote[7].DispSensor, false);
+            str = MDTW_M5Parameter.EnumFormat_SensorPermitted(7, MDTW_M5Parameter.Remote[7].DispSensor, false);
             g.DrawString(str, new System.Drawing.Font(panelBeetle07.Font.Name, 10.5f), new SolidBrush(System.Drawing.Color.Black), 460f, 8f);
             // With num3 >= 2, DrawLines always gets the two points it needs.
             if (num3 >= 2)

@@ -20,9 +20,9 @@ namespace GaldeLia
         {
             if (MDTW_M5Parameter.Go_Measure)	// 判決機モード中か
             {
-                // Polling runs only while ProcessDone is false. It is set true once all eight
-                // units have been handled.
-                if (ProcessDone == false)
+                // A tick polls only when the previous round is done (ProcessDone true); it is false
+                // while the round runs and set true again once all eight units have been handled.
+                if (ProcessDone == true)
                 {
                     int i;
                     ProcessDone = false;
@@ -312,11 +312,11 @@ namespace GaldeLia
             {
                 s = s + "センサー １ 許容上限超過" + "\n";
             }
-            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffUpperLimit[0] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor2.Active))
+            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffUpperLimit[1] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor2.Active))
             {
                 s = s + "センサー ２ 許容上限超過" + "\n";
             }
-            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffUpperLimit[0] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor3.Active))
+            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffUpperLimit[2] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor3.Active))
             {
                 s = s + "センサー ３ 許容上限超過" + "\n";
             }
@@ -324,11 +324,11 @@ namespace GaldeLia
             {
                 s = s + "センサー １ 許容下限超過" + "\n";
             }
-            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffLowerLimit[0] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor2.Active))
+            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffLowerLimit[1] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor2.Active))
             {
                 s = s + "センサー ２ 許容下限超過" + "\n";
             }
-            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffLowerLimit[0] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor3.Active))
+            if ((MDTW_M5Parameter.Remote[RemoteNumber].DataStatus.OffLowerLimit[2] == true) && (MDTW_M5Parameter.Remote[RemoteNumber].Sensor3.Active))
             {
                 s = s + "センサー ３ 許容下限超過" + "\n";
             }
@@ -337,7 +337,8 @@ namespace GaldeLia
 
         /// <summary>
         /// Unit numbers outside 0 to 7 fall through to default and do nothing. In large-alarm mode,
-        /// all units share one LargeWarning window: it is created on first use and then reused.
+        /// all units share one LargeWarning window: it is created on first use, again after the user
+        /// closed it, and shown only when a warning is raised (Show true).
         /// WarningSign records which unit raised it.
         /// </summary>
         private void Show_WarningBox(int RemoteNumber,bool Show)
@@ -345,80 +346,80 @@ namespace GaldeLia
             switch (RemoteNumber){
                case 0:
                    // In normal mode, only the unit's own warning button is shown or hidden.
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning();}
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning00.Visible = Show;
                    }
                    break;
                case 1:
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning(); }
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning01.Visible = Show;
                    }
                    break;
                case 2:
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning(); }
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning02.Visible = Show;
                    }
                    break;
                case 3:
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning(); }
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning03.Visible = Show;
                    }
                    break;
                case 4:
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning(); }
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning04.Visible = Show;
                    }
                    break;
                case 5:
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning(); }
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning05.Visible = Show;
                    }
                    break;
                case 6:
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning(); }
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning06.Visible = Show;
                    }
                    break;
                case 7:
-                   if (MDTW_M5Parameter.Others.LargeAlarm)
+                   if (MDTW_M5Parameter.Others.LargeAlarm && Show)
                    {
                        MDTW_M5Parameter.WarningSign = RemoteNumber;
-                       if (this.LargeWarning == null) { this.LargeWarning = new LargeWarning(); }
+                       if (this.LargeWarning == null || this.LargeWarning.IsDisposed) { this.LargeWarning = new LargeWarning(); }
                        this.LargeWarning.Show();
                    }else{
                        buttonWarning07.Visible = Show;

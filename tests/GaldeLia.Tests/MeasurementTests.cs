@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GaldeLia.Tests
+{
+	// J5/J6 測定と表示、J10 限界値、J18 データファイル
+	[Collection("stand-in")]
+	public class MeasurementTests
+	{
+		public MeasurementTests(StandIn station)
+		{
+			Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName);
+			ELRINIA_M5Parameter.Init_Parameter();
+		}
+
+		static object Call(object form, string name, params object[] args)
+		{
+			return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+		}
+
+		// 既定の構成（子機 1～3 の MAC）を登録し、第２測定場所の圧力計（センサー２）を連続測定にする
+		static void RegisterPressureSite()
+		{
+			ELRINIA_M5FileSystem.Load_SystemFiles(true);
+			Assert.Equal(3, RegistrationTests.Register());
+			ELRINIA_M5Parameter.Remote[1].Active = true;
+			ELRINIA_M5Parameter.Remote[1].Method = ELRINIA_M5Constant.Acquisition_Type.Continuous;
+			ELRINIA_M5Parameter.Remote[1].Sensor2 = ELRINIA_M5Parameter.Set_SingleSensor(ELRINIA_M5Constant.SensorKind_Type.Pressure);
+			ELRINIA_M5Parameter.Remote[1].Sensor2.Active = true;
+			Acquisition.Set_Clock(true);
+		}
+
+		[Fact]
+		public void TimerTicks_MeasureAndShowTheConvertedValue()
+		{
+			using (MDTW_M5Main form = new MDTW_M5Main())
+			{
+				RegisterPressureSite();
+				ELRINIA_M5Parameter.Go_Measure = true;
+				Call(form, "timer_Tick", null, EventArgs.Empty);
+				Call(form, "timer_Tick", null, EventArgs.Empty);
+				ELRINIA_M5Parameter.Go_Measure = false;
+
+				ELRINIA_M5Parameter.Sensor_Type s = ELRINIA_M5Parameter.Remote[1].Sensor2;
+				short raw = ELRINIA_M5Parameter.Data[1].MeasuredData2[0];
+				double value = ELRINIA_M5Parameter.Data[1].CalculatedData2[0];
+				Assert.NotEqual(0, raw);
+				Assert.Equal(((raw / s.Gain) * s.ADCA + s.ADCB) * s.CoefA + s.CoefB, value, 6);
+				Assert.InRange(value, 0.9, 1.1);
+				// 2 回表示したので、グラフは 2 回分を描く
+				Assert.Equal(2, ELRINIA_M5Parameter.Remote[1].ScanControl2.LastDisplayed);
+				Button b = (Button)typeof(MDTW_M5Main).GetField("buttonR01S2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+				Assert.Equal(string.Format(ELRINIA_M5Constant.EnumFormat_Data(s.Kind), value), b.Text);
+			}
+		}
+
+		// Find_OutLimits（Calculation から）：許容範囲 0.5～1.5 に対する状態ビット
+		[Theory]
+		[InlineData(1017, true, 0)]
+		[InlineData(2000, true, ELRINIA_M5Constant.MID_SENSOR2UPPER)]
+		[InlineData(100, true, ELRINIA_M5Constant.MID_SENSOR2LOWER)]
+		[InlineData(0, false, ELRINIA_M5Constant.MID_SENSOR2LOWER | ELRINIA_M5Constant.MID_NODATA | ELRINIA_M5Constant.MID_NOREPLY)]
+		public void Calculation_SetsTheLimitAndReplyBits(short raw, bool replied, int bits)
+		{
+			ELRINIA_M5Parameter.Remote[1].MeasureStatus = true;
+			ELRINIA_M5Parameter.Remote[1].Sensor2 = ELRINIA_M5Parameter.Set_SingleSensor(ELRINIA_M5Constant.SensorKind_Type.Pressure);
+			ELRINIA_M5Parameter.Remote[1].Sensor2.Active = true;
+			ELRINIA_M5Parameter.Remote[1].DataStatus.Reply[1] = replied;
+			ELRINIA_M5Parameter.Remote[1].DataStatus.Acquired[1] = replied;
+			ELRINIA_M5Parameter.TimeCame[1, 1] = true;
+			ELRINIA_M5Parameter.Data[1].MeasuredData2[0] = raw;
+			Acquisition.Calculation(1);
+			Assert.Equal(bits, ELRINIA_M5Parameter.Data[1].MeasuredStatus[0]);
+			Assert.Equal(bits != 0 && bits != ELRINIA_M5Constant.MID_NODATA, ELRINIA_M5Parameter.Find_AbnormalData(1));
+		}
+
+		[Fact]
+		public void SaveAcquiredData_WritesTheReadingsToTheDaysFiles()
+		{
+			RegisterPressureSite();
+			Acquisition.Measurement();
+			Acquisition.Measurement();
+			Assert.True(ELRINIA_M5FileSystem.Save_Acquired_Data(1, false, true, false));
+			string text = File.ReadAllText(ELRINIA_M5FileSystem.ASCII_DataFileName(1), Encoding.UTF8);
+			Assert.Contains("測定子機名：UNIT-2", text);
+			Assert.Contains(string.Format("S2:{0:0.000}MPa", ELRINIA_M5Parameter.Data[1].CalculatedData2[0]), text);
+			Assert.True(new FileInfo(ELRINIA_M5FileSystem.Binary_DataFileName(1)).Length > 0);
+		}
+	}
+}
