@@ -122,9 +122,9 @@ namespace GaldeLia
         internal static void Write_ASCII_Material(StreamWriter w, BaseData.Plastic_Type Material)
         {
             w.WriteLine("材料名：{0}　材料名：{1} 成形性： {2}", Material.ShortName, Material.Family, Material.Molding.Moldability);
-            w.WriteLine("圧縮成形度　許容上限：{0} 許容下限：{1} 度C", Material.Molding.PresureMoldTemp.Minimum, Material.Molding.PresureMoldTemp.Maximum);
-            w.WriteLine("射出成形度　許容上限：{0} 許容下限：{1} 度C", Material.Molding.InjectionMoldTemp.Minimum, Material.Molding.InjectionMoldTemp.Maximum);
-            w.WriteLine("収縮率　収縮上限：{0} 収縮下限：{1} ％", Material.Molding.CompressionRate.Minimum, Material.Molding.CompressionRate.Maximum);
+            w.WriteLine("圧縮成形度　許容上限：{0} 許容下限：{1} 度C", Material.Molding.PresureMoldTemp.Maximum, Material.Molding.PresureMoldTemp.Minimum);
+            w.WriteLine("射出成形度　許容上限：{0} 許容下限：{1} 度C", Material.Molding.InjectionMoldTemp.Maximum, Material.Molding.InjectionMoldTemp.Minimum);
+            w.WriteLine("収縮率　収縮上限：{0} 収縮下限：{1} ％", Material.Molding.CompressionRate.Maximum, Material.Molding.CompressionRate.Minimum);
         }
 
         internal static void Write_ASCII_Remote(StreamWriter w, ELRINIA_M5Parameter.Remote_Type Remote)

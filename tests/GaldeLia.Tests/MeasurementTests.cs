@@ -78,6 +78,24 @@ namespace GaldeLia.Tests
 			Assert.Equal(bits != 0 && bits != ELRINIA_M5Constant.MID_NODATA, ELRINIA_M5Parameter.Find_AbnormalData(1));
 		}
 
+		// J10 警告を大きく表示：測定開始（Show=false）では出ず、警告で出て、閉じた後もまた出る
+		[Fact]
+		public void LargeWarning_ShowsOnlyForAWarning_AndAgainAfterItWasClosed()
+		{
+			using (MDTW_M5Main form = new MDTW_M5Main())
+			{
+				ELRINIA_M5Parameter.Others.LargeAlarm = true;
+				FieldInfo f = typeof(MDTW_M5Main).GetField("LargeWarning", BindingFlags.Instance | BindingFlags.NonPublic);
+				Call(form, "Show_WarningBox", 3, false);
+				Assert.Null(f.GetValue(form));
+				Call(form, "Show_WarningBox", 3, true);
+				((Form)f.GetValue(form)).Close();
+				Call(form, "Show_WarningBox", 3, true);
+				Assert.True(((Form)f.GetValue(form)).Visible);
+				((Form)f.GetValue(form)).Close();
+			}
+		}
+
 		[Fact]
 		public void SaveAcquiredData_WritesTheReadingsToTheDaysFiles()
 		{
@@ -87,6 +105,7 @@ namespace GaldeLia.Tests
 			Assert.True(ELRINIA_M5FileSystem.Save_Acquired_Data(1, false, true, false));
 			string text = File.ReadAllText(ELRINIA_M5FileSystem.ASCII_DataFileName(1), Encoding.UTF8);
 			Assert.Contains("測定子機名：UNIT-2", text);
+			Assert.Contains("圧縮成形度　許容上限：232 許容下限：171 度C", text);
 			Assert.Contains(string.Format("S2:{0:0.000}MPa", ELRINIA_M5Parameter.Data[1].CalculatedData2[0]), text);
 			Assert.True(new FileInfo(ELRINIA_M5FileSystem.Binary_DataFileName(1)).Length > 0);
 		}
