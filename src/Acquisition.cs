@@ -866,8 +866,9 @@ namespace GaldeLia
                 Parameter.Sending.Reg   = 28;
                 Parameter.Sending.Span  = 16;
 
-                // Each character is cast to one byte.
-                for (int i = 0; i < Beetle[BeetleNumber].Name.Length; i++) { Buffer[i] = (byte)Beetle[BeetleNumber].Name[i]; }
+                // The name is encoded as Shift_JIS, as the readers decode it.
+                byte[] NameBytes = System.Text.Encoding.GetEncoding("Shift_JIS").GetBytes(Beetle[BeetleNumber].Name);
+                for (int i = 0; i < NameBytes.Length; i++) { Buffer[i] = NameBytes[i]; }
                 BeetleConf.Mode = Beetle[BeetleNumber].Mode;
                 BeetleConf.Sensor1 = Beetle[BeetleNumber].Sensor1;
                 BeetleConf.Sensor2 = Beetle[BeetleNumber].Sensor2;

@@ -216,8 +216,8 @@ namespace GaldeLia
             bool flg = Utillities.Wait_BaseReply(5, 300);
             if (flg)
             {
-                // The same register (bank 0x00, reg 0x00) is read by Get_CommuniMode. The two
-                // methods differ only in which enum the byte is cast to.
+                // The protocol mode is kept elsewhere (bank 0x04, reg 0x00), read by
+                // Get_CommuniMode.
                 ret = (DeviceMode)Parameter.Receiving.Val[0];
             }
 
@@ -232,7 +232,7 @@ namespace GaldeLia
             ProtocolMode ret = 0;
 
             Parameter.Sending.Packet_Type = 3;
-            Parameter.Sending.Bank = 0x00;
+            Parameter.Sending.Bank = 0x04;
             Parameter.Sending.Reg = 0x00;
             Parameter.Sending.Span = 0x01;
             Parameter.Send_Buffer_Length = Transmitter.Command_GetRegister(Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
@@ -315,9 +315,9 @@ namespace GaldeLia
             //基地局リンク状態帯更新
             MDTW_M5Parameter.Base.Link_Status = BaseCommand.Get_LinkStatus();
             //基地局ファ－ムウェア有効値確認
-            MDTW_M5Parameter.Base.FirmwareVersion = BaseCommand.Get_HardwareVersion();
+            MDTW_M5Parameter.Base.FirmwareVersion = BaseCommand.Get_FirmwareVersion();
             //基地局ハ－ドウェア有効値確認
-            MDTW_M5Parameter.Base.HardwareVesion = BaseCommand.Get_FirmwareVersion();
+            MDTW_M5Parameter.Base.HardwareVesion = BaseCommand.Get_HardwareVersion();
             //基地局Channel Mask 定数更新
             MDTW_M5Parameter.Base.ChannelMask = BaseCommand.Get_BaseChannelMask();
         }

@@ -869,16 +869,16 @@ namespace GaldeLia
         }
 
         /// <summary>
-        /// 動作条件制御（現在のチャンネルを取得）
+        /// 動作条件制御（チャンネルマスクを取得）
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void buttonGetChannelMask_Click(object sender, EventArgs e)
         {
-            // The channel read from the base unit replaces the cached value before the radio
-            // buttons are refreshed.
-            Base.CurrentChannel = BaseCommand.Get_CurrentChannel();
-            Check_CurrrentChannel(Base.CurrentChannel);
+            // The mask read from the base unit replaces the cached value before the check
+            // boxes are refreshed.
+            Base.ChannelMask = BaseCommand.Get_BaseChannelMask();
+            Check_ChannelMask();
         }
 
         /// <summary>

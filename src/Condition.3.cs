@@ -114,7 +114,7 @@ namespace GaldeLia
 				// channel bits at once instead of a single channel.
 				default:
 					ret[0] = 0xff;			//CH0 - CH7
-					ret[1] = 0x8F;			//CH8 - CH14
+					ret[1] = 0x7F;			//CH8 - CH14
 					break;
 			}
 			return ret;

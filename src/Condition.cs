@@ -395,15 +395,14 @@ namespace GaldeLia
         }
         /// <summary>
         /// Fills one row of the node grid from MDTW_M5Parameter.Beetle[BeetleNumber]. The row is
-        /// BeetleNumber % 8, but the array is read at the full BeetleNumber. For example, 9 fills
-        /// row 2 (labelB2, textBoxRMac2, comboBoxR2S*) from Beetle[9]. Beetle must therefore have
-        /// an entry at BeetleNumber itself, not only below 8.
+        /// BeetleNumber - BeetleGroup, the same row the row handlers map back to BeetleGroup + row.
+        /// For example, with BeetleGroup 12, 13 fills row 2 (labelB2, textBoxRMac2, comboBoxR2S*)
+        /// from Beetle[13].
         /// </summary>
         private void Show_Beetle(int BeetleNumber)
         {
-            // A negative BeetleNumber gives a negative remainder in C#, which matches no case, so
-            // nothing is shown.
-            switch (BeetleNumber % 8)
+            // A number outside the shown page matches no case, so nothing is shown.
+            switch (BeetleNumber - BeetleGroup)
             {
                 case 0:
                     // Only the first byte of NwkAddr is shown, as two upper-case hex digits. For
@@ -513,10 +512,10 @@ namespace GaldeLia
             // Shows whatever base parameters are held at this moment. Only Condition_Shown asks
             // the base station for new ones before showing them.
             Show_BaseData();
-            // Indices 0..7 fill rows 1..8 in order, using Beetle[0] to Beetle[7].
+            // Rows 1..8 show the current page, Beetle[BeetleGroup] to Beetle[BeetleGroup + 7].
             for (int i = 0; i < 8; i++)
             {
-                Show_Beetle(i);
+                Show_Beetle(BeetleGroup + i);
             }
         }
     }

@@ -94,6 +94,8 @@ namespace BaseStation
 			{
 				if (bank != 0xFF)	// 0xFF = actions (reset, save, wipe): acknowledged, not stored
 					dev.Set(bank, reg, b.Skip(6).Take(span).ToArray());
+				else if (addr == 0 && reg == 0x00)
+					Restart_OnMask(dev);	// UC reset of the base
 				Reply((byte)(cc | 0x80), al, ah, Complete, bank, reg, span);
 				return;
 			}
@@ -102,6 +104,17 @@ namespace BaseStation
 			var data = new byte[span];
 			Array.Copy(dev.Bank(bank), reg, data, 0, span);
 			Reply((byte)(cc | 0x80), al, ah, Complete, bank, reg, span, data);
+		}
+
+		// After a UC reset the base works on a channel its mask (bank 1 reg 0x11, bit 0 = 2405 MHz =
+		// channel 11) allows: it keeps the current channel if allowed, else takes the lowest allowed.
+		static void Restart_OnMask(Device dev)
+		{
+			int mask = dev.Bank(1)[0x11] | dev.Bank(1)[0x12] << 8, ch = dev.Bank(2)[0x0C];
+			if (ch >= 11 && ch <= 25 && (mask >> (ch - 11) & 1) != 0)
+				return;
+			for (int c = 11; c <= 25; c++)
+				if ((mask >> (c - 11) & 1) != 0) { dev.Set(2, 0x0C, (byte)c); return; }
 		}
 
 		static byte At(List<byte> b, int i) => i < b.Count ? b[i] : (byte)0;
