@@ -681,9 +681,7 @@ namespace GaldeLia
                         toolStripStatusLabelComment.Text = "自動測定中です";
                         OnOff_Buttons(false);
 
-                        // Set_Clock gets true for a new run and false for a continued one. The
-                        // call after the switch sends it FirstTime, so the last value sent depends
-                        // on FirstTime, not on the answer.
+                        // Set_Clock gets true for a new run and false for a continued one.
                         switch (Result)
                         {
                             case DialogResult.Yes:
@@ -697,7 +695,6 @@ namespace GaldeLia
                         toolStripMenuItemMeasure.Text = "測定停止";
                         toolStripContexItemMeasure.Text = "測定停止";
 
-                        Acquisition.Set_Clock(FirstTime);
                         // Go_Measure is set just before the timer starts, so the first tick
                         // already sees measurement running. Tooltips stay hidden from then on.
                         MDTW_M5Parameter.Go_Measure = true;
