@@ -58,6 +58,21 @@ namespace GaldeLia.Tests
 			}
 		}
 
+		// J20 測定中、INTERVAL_MINUTE ごとに電池電圧と内部温度を読み直す
+		[Fact]
+		public void Measurement_ReadsBatteryAndTemperatureWhenTheCheckIsDue()
+		{
+			RegisterPressureSite();
+			ELRINIA_M5Parameter.Remote[1].InternalTemp = 0;
+			ELRINIA_M5Parameter.Remote[1].Voltage = 0;
+			DateTime due = DateTime.Now.AddSeconds(-1);
+			ELRINIA_M5Parameter.Check_Internal = due;
+			Acquisition.Measurement();
+			Assert.Equal(25, ELRINIA_M5Parameter.Remote[1].InternalTemp);
+			Assert.Equal(3.15, ELRINIA_M5Parameter.Remote[1].Voltage, 2);
+			Assert.Equal(due.AddMinutes(ELRINIA_M5Constant.INTERVAL_MINUTE), ELRINIA_M5Parameter.Check_Internal);
+		}
+
 		// Find_OutLimits（Calculation から）：許容範囲 0.5～1.5 に対する状態ビット
 		[Theory]
 		[InlineData(1017, true, 0)]
