@@ -159,6 +159,7 @@ namespace GaldeLia
             this.tabControlCalibration.SelectedIndex = 0;
             this.tabControlCalibration.Size = new System.Drawing.Size(511, 325);
             this.tabControlCalibration.TabIndex = 1;
+            this.tabControlCalibration.Click += new System.EventHandler(this.tabControlCalibration_Click);
             // 
             // tabPageADC
             // 
@@ -581,7 +582,7 @@ namespace GaldeLia
             // 
             // textBoxADCCalculHigh
             // 
-            this.textBoxADCCalculHigh.Location = new System.Drawing.Point(159, 149);
+            this.textBoxADCCalculHigh.Location = new System.Drawing.Point(83, 149);
             this.textBoxADCCalculHigh.Name = "textBoxADCCalculHigh";
             this.textBoxADCCalculHigh.Size = new System.Drawing.Size(62, 19);
             this.textBoxADCCalculHigh.TabIndex = 64;
@@ -599,7 +600,7 @@ namespace GaldeLia
             // 
             // textBoxADCCalculLow
             // 
-            this.textBoxADCCalculLow.Location = new System.Drawing.Point(83, 149);
+            this.textBoxADCCalculLow.Location = new System.Drawing.Point(159, 149);
             this.textBoxADCCalculLow.Name = "textBoxADCCalculLow";
             this.textBoxADCCalculLow.Size = new System.Drawing.Size(62, 19);
             this.textBoxADCCalculLow.TabIndex = 65;
@@ -1271,7 +1272,7 @@ namespace GaldeLia
 
 		private void Calibration_Load(object sender, System.EventArgs e)
 		{
-			// Both tabs are filled at load time, so switching tabs needs no refresh.
+			// Both tabs are filled at load time; tabControlCalibration_Click refreshes a tab when it is chosen.
 			Init_ADC();
 			Init_Calib();
 		}
@@ -1420,6 +1421,7 @@ namespace GaldeLia
 			// Only sensor 1 resets HighValue and LowValue; for sensors 2 and 3 the values from an
 			// earlier calculation stay until Calculate_ADCCoefs runs.
 			SelectedSensor=0;
+			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1;
             HighValue = 0.0;
             LowValue = 0.0;
 			// The sensor buttons stay disabled until Show_ADCRemote enables them again from each
@@ -1431,6 +1433,7 @@ namespace GaldeLia
 		private void buttonADCSensor2_Click(object sender, System.EventArgs e)
 		{
 			SelectedSensor=1;
+			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2;
 			Disable_ADCSensorButton(true);
 			panelCalculADC.Visible=true;
 		}
@@ -1438,6 +1441,7 @@ namespace GaldeLia
 		private void buttonADCSensor3_Click(object sender, System.EventArgs e)
 		{
 			SelectedSensor=2;
+			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3;
 			Disable_ADCSensorButton(true);
 			panelCalculADC.Visible=true;
 		}
@@ -1615,8 +1619,8 @@ namespace GaldeLia
 			}
 
 			// The divisor is DummySensor's ADCA, or a per-kind fallback when that is zero, so the
-			// division below never uses zero. DummySensor comes from Init_SingleSensor, not from
-			// the selected sensor.
+			// division below never uses zero. DummySensor is the chosen sensor, copied by its
+			// sensor button.
 			if (DummySensor.ADCA != 0)
 			{
 				D = DummySensor.ADCA;
@@ -1810,6 +1814,7 @@ namespace GaldeLia
 		private void buttonCoefSensor1_Click(object sender, System.EventArgs e)
 		{
 			SelectedSensor=0;
+			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1;
 			this.textBoxOldCoefA.Text=String.Format("{0:0.00000000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1.CoefA);
 			this.textBoxOldCoefB.Text=String.Format("{0:0.00000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1.CoefB);
 			// Shows the current curve coefficients for the chosen sensor next to the new ones.
@@ -1819,6 +1824,7 @@ namespace GaldeLia
 		private void buttonCoefSensor2_Click(object sender, System.EventArgs e)
 		{
 			SelectedSensor=1;
+			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2;
 			this.textBoxOldCoefA.Text=String.Format("{0:0.00000000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2.CoefA);
 			this.textBoxOldCoefB.Text=String.Format("{0:0.00000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2.CoefB);
 			panelCalculCoef.Show();
@@ -1827,6 +1833,7 @@ namespace GaldeLia
 		private void buttonCoefSensor3_Click(object sender, System.EventArgs e)
 		{
 			SelectedSensor=2;
+			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3;
 			this.textBoxOldCoefA.Text=String.Format("{0:0.00000000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3.CoefA);
 			this.textBoxOldCoefB.Text=String.Format("{0:0.00000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3.CoefB);
 			panelCalculCoef.Show();
