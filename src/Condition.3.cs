@@ -234,6 +234,8 @@ namespace GaldeLia
 		{
 			for (int RemoteNumber=0; RemoteNumber < 8; RemoteNumber++)
 				Show_SensorConfig(RemoteNumber);
+			radioButtonDifferentInterval.Checked = MDTW_M5Parameter.Others.SensorInterval;
+			radioButtonSameInterval.Checked = !MDTW_M5Parameter.Others.SensorInterval;
 			Enable_FastScanPanels();
 			return;
 		}
@@ -565,7 +567,7 @@ namespace GaldeLia
 
 		private void radioButtonSameInterval_Click(object sender, System.EventArgs e)
 		{
-			MDTW_M5Parameter.Others.SensorInterval = radioButtonSameInterval.Checked;
+			MDTW_M5Parameter.Others.SensorInterval = !radioButtonSameInterval.Checked;
 			Set_SameInterval();
 		}
 

@@ -1306,8 +1306,8 @@ namespace GaldeLia
         }
 
         /// <summary>
-        /// Layout: USBWait as Int16, six boolean flags in the order shown, and SerialParam as
-        /// Int16. Write_Others must keep the same order.
+        /// Layout: USBWait as Int16, six boolean flags in the order shown, SerialParam as Int16
+        /// and the interval mode (SensorInterval). Write_Others must keep the same order.
         /// </summary>
         internal static void Read_Others(BinaryReader r)
         {
@@ -1319,6 +1319,7 @@ namespace GaldeLia
             ELRINIA_M5Parameter.Others.CommentShow = r.ReadBoolean();
             ELRINIA_M5Parameter.Others.DoubleRegistration = r.ReadBoolean();
             ELRINIA_M5Parameter.Others.SerialParam = (LPR2430ERAV2.Constant.SerialParam)(r.ReadInt16());
+            ELRINIA_M5Parameter.Others.SensorInterval = r.ReadBoolean();
         }
 
         internal static void Write_Others(BinaryWriter w)
@@ -1331,6 +1332,7 @@ namespace GaldeLia
             w.Write(ELRINIA_M5Parameter.Others.CommentShow);
             w.Write(ELRINIA_M5Parameter.Others.DoubleRegistration);
             w.Write((short)(ELRINIA_M5Parameter.Others.SerialParam));
+            w.Write(ELRINIA_M5Parameter.Others.SensorInterval);
         }
 
         internal static bool Others_File(bool Load)

@@ -133,7 +133,7 @@ namespace GaldeLia.Tests
 			}
 		}
 
-		// J17: 反映と保存は Others.POF を書き、読み直すと表示・警報の設定が残っている
+		// J17: 反映と保存は Others.POF を書き、読み直すと表示・警報の設定と測定間隔の方式が残っている
 		[Fact]
 		public void ScanSave_WritesOthers_ThatLoadBack()
 		{
@@ -149,12 +149,14 @@ namespace GaldeLia.Tests
 					Click(c, "checkBoxLargeAlarm_Click");
 					Get<CheckBox>(c, "checkBoxComentDisp").Checked = true;
 					Click(c, "checkBoxComentDisp_Click");
+					Get<RadioButton>(c, "radioButtonDifferentInterval").Checked = true;
+					Click(c, "radioButtonDifferentInterval_Click");
 					Click(c, "buttonFastScanSave_Click");
 				}
 				P.Init_Parameter();
 				Assert.True(ELRINIA_M5FileSystem.Others_File(true));
 				Assert.False(P.Others.DoAverage);
-				Assert.True(P.Others.LargeAlarm && P.Others.CommentShow);
+				Assert.True(P.Others.LargeAlarm && P.Others.CommentShow && P.Others.SensorInterval);
 			}
 			finally { Directory.SetCurrentDirectory(cwd); }
 		}
@@ -175,6 +177,7 @@ namespace GaldeLia.Tests
 			}
 			Assert.Equal(sensor1, P.Remote[3].ScanControl1.Interval);
 			Assert.Equal(sensor3, P.Remote[3].ScanControl3.Interval);
+			Assert.Equal(radio == "radioButtonDifferentInterval", P.Others.SensorInterval);
 		}
 	}
 }
