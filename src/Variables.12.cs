@@ -103,7 +103,7 @@ namespace GaldeLia
                     // The first item is the sensor's current method. Each label below is added
                     // only when it differs from that method, so the current one is not listed
                     // twice by its own name.
-                    comboBoxDetailSensor1Method.Items.Add(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Method);    // 現在の測定タイプ
+                    comboBoxDetailSensor1Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Method));    // 現在の測定タイプ
 
                     if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor1.Method != ELRINIA_M5Constant.Acquisition_Type.TimePoll)          // DAT Entry
                         comboBoxDetailSensor1Method.Items.Add("時間指定");
@@ -127,7 +127,7 @@ namespace GaldeLia
                 case 1:  //Sensor2
                     comboBoxDetailSensor2Method.Items.Clear();
 
-                    comboBoxDetailSensor2Method.Items.Add(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Method);    // 現在の測定タイプ
+                    comboBoxDetailSensor2Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Method));    // 現在の測定タイプ
 
                     if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Method != ELRINIA_M5Constant.Acquisition_Type.TimePoll)          // DAT Entry
                         comboBoxDetailSensor2Method.Items.Add("時間指定");
@@ -149,7 +149,7 @@ namespace GaldeLia
                 case 2:  //Sensor3
                     comboBoxDetailSensor3Method.Items.Clear();
 
-                    comboBoxDetailSensor3Method.Items.Add(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Method);      // 現在の測定タイプ
+                    comboBoxDetailSensor3Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Method));      // 現在の測定タイプ
 
                     if (ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor3.Method != ELRINIA_M5Constant.Acquisition_Type.TimePoll)          // DAT Entry
                         comboBoxDetailSensor3Method.Items.Add("時間指定");

@@ -578,9 +578,9 @@ namespace GaldeLia
 			if(MessageBox.Show("これらのセンサー種データを置き換えますか？", "センサー種データの置き換え",
 				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 			{
-				// Get_SensorKind is called for its effect and its result is discarded;
-				// Sensor_File(false) then writes the sensor type file.
-				Get_SensorKind(0);
+				// The edited boxes are taken into Sensor[0]; Sensor_File(false) then writes the
+				// sensor type file.
+				Sensor[0] = Get_SensorKind(0);
 				ELRINIA_M5FileSystem.Sensor_File(false);
 			}
 		}
@@ -607,7 +607,7 @@ namespace GaldeLia
 			if(MessageBox.Show("これらのセンサー種データを置き換えますか？", "センサー種データの置き換え",
 				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 			{
-				Get_SensorKind(1);
+				Sensor[1] = Get_SensorKind(1);
 				ELRINIA_M5FileSystem.Sensor_File(false);
 			}
 		}
@@ -631,7 +631,7 @@ namespace GaldeLia
 		if(MessageBox.Show("これらのセンサー種データを置き換えますか？", "センサー種データの置き換え",
 			MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 		{
-			Get_SensorKind(2);
+			Sensor[2] = Get_SensorKind(2);
 			ELRINIA_M5FileSystem.Sensor_File(false);
 		}
 	}
@@ -654,7 +654,7 @@ namespace GaldeLia
 		if(MessageBox.Show("これらのセンサー種データを置き換えますか？", "センサー種データの置き換え",
 			MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 		{
-			Get_SensorKind(3);
+			Sensor[3] = Get_SensorKind(3);
 			ELRINIA_M5FileSystem.Sensor_File(false);
 		}
 	}
@@ -677,7 +677,7 @@ namespace GaldeLia
 		if(MessageBox.Show("これらのセンサー種データを置き換えますか？", "センサー種データの置き換え",
 			MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 		{
-			Get_SensorKind(4);
+			Sensor[4] = Get_SensorKind(4);
 			ELRINIA_M5FileSystem.Sensor_File(false);
 		}
 	}
@@ -767,7 +767,7 @@ namespace GaldeLia
 		Show_SensorPanels(Sensor3On);
 		if(Sensor3On)
 		{
-			Find_SensorKindPosition(1);
+			Find_SensorKindPosition(2);
 		}
 		else
 		{

@@ -289,9 +289,9 @@ namespace GaldeLia
 			MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Method = MDTW_M5Constant.EnumType_Method(str);
 		}
 		/// <summary>
-		/// Header text is read back only after a name or site box has been clicked. This keeps a
-		/// plain panel click from overwriting the stored values with text boxes that were never
-		/// filled.
+		/// Header text is read back only after a name, site or interval box has been clicked. This
+		/// keeps a plain panel click from overwriting the stored values with text boxes that were
+		/// never filled.
 		/// </summary>
 		private void panelBeetle_Click(object sender, EventArgs e)
 		{
@@ -306,6 +306,7 @@ namespace GaldeLia
 		private void panelBeetle_DoubleClick(object sender, EventArgs e)
 		{
 			ReturnPage = 0;
+			Init_Detail();
 			tabControlVariables.SelectTab(1);
 		}
 		/// <summary>
@@ -367,7 +368,7 @@ namespace GaldeLia
 		/// </summary>
 		private void textBoxBeetleMinutes_Click(object sender, EventArgs e)
 		{
-			MDTW_M5Parameter.ContentChanged = true;
+			ChangeMade = true;
 			Show_FinalizeButtons(true);
 		}
 		private void textBoxBeetleMinutes_DoubleClick(object sender, EventArgs e)
@@ -395,7 +396,7 @@ namespace GaldeLia
 		}
 		private void textBoxBeetleSeconds_Click(object sender, EventArgs e)
 		{
-			MDTW_M5Parameter.ContentChanged = true;
+			ChangeMade = true;
 			Show_FinalizeButtons(true);
 		}
 		private void textBoxBeetleSeconds_DoubleClick(object sender, EventArgs e)
@@ -484,6 +485,7 @@ namespace GaldeLia
 			if (MaterialOn)
 			{
 				RemoteMaterial = true;
+				Init_PlasticMaterial();
 				Plastic = MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Material;
 				Show_PlasticParam();
 				// The panel is sized before the tab switches, so the material page opens with the

@@ -83,7 +83,6 @@ namespace GaldeLia
         private void Show_DetailMaterial()
         {
             labelDetailMaterialSHortName.Text = ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Material.ShortName;
-            ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Material.Family = "ビニル系";
             labelDetailMaterialFamilyName.Text = ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Material.SubFamily;
             labelDetailMaterialPressureMoldTemp.Text = string.Format("圧力成形温度: {0}度C", BaseData.String_Range(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Material.Molding.PresureMoldTemp.Minimum, ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Material.Molding.PresureMoldTemp.Maximum));
             labelDetailMaterialInjectionMoldTemp.Text = string.Format("射出成形温度: {0}", BaseData.String_Range(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Material.Molding.InjectionMoldTemp.Minimum, ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Material.Molding.InjectionMoldTemp.Maximum));
