@@ -547,13 +547,13 @@ namespace GaldeLia
 			
 			//ル衛 孺啊高
 			labelDetailSensor1AbsoluteMax.Text = "表示上限";		
-			textBoxDetailSensor2AbsoluteMax.Text = 
+			textBoxDetailSensor1AbsoluteMax.Text = 
 				string.Format( DataFormat, MDTW_M5Parameter.Remote[
 				MDTW_M5Parameter.Selected_Remote].Sensor1.AbsoluteMax );
 
 			//ル衛 離錶高
 			labelDetailSensor1AbsoluteMin.Text = "表示下限";		
-			textBoxDetailSensor2AbsoluteMin.Text = 
+			textBoxDetailSensor1AbsoluteMin.Text = 
 				string.Format( DataFormat, MDTW_M5Parameter.Remote[
 				MDTW_M5Parameter.Selected_Remote].Sensor1.AbsoluteMin );
 			

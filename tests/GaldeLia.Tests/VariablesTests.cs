@@ -139,6 +139,7 @@ namespace GaldeLia.Tests
 			Do(v, "panelBeetle_DoubleClick");	// 詳細情報へ
 			Assert.Equal("第2測定場所", C<Label>(v, "labelDetailTitle").Text);
 			Do(v, "buttonDetailChange_Click");
+			Do(v, "panelDetailSensor1_DoubleClick");	// 第１センサーの欄を開き直す
 			C<TextBox>(v, "textBoxDetailSensor3PermittedMax").Text = "2.5";
 			C<TextBox>(v, "textBoxDetailMaterialTempPermittedMax").Text = "250";
 			Do(v, "panelControlParam_Click");
@@ -146,6 +147,7 @@ namespace GaldeLia.Tests
 
 			Reload();
 			Assert.Equal(2.5, P.Remote[1].Sensor3.PermittedMax);
+			Assert.Equal(2.0, P.Remote[1].Sensor2.AbsoluteMax);
 			Assert.Equal(250f, P.Remote[1].Material.DieTemp.PermittedMax);
 			Assert.Equal(family, P.Remote[1].Material.Family);
 		}
