@@ -23,10 +23,9 @@ namespace GaldeLia
 		{
 			InitializeComponent();
 
-			// Keeps a reference to the Remote array as it was when the dialog was built. Load
-			// replaces its elements one by one rather than the array itself, so unless those
-			// elements are value types, this reference sees the same changes.
-			DummyRemote	= ELRINIA_M5Parameter.Remote;
+			// Keeps a copy of the Remote array as it was when the dialog was built, so that 中止
+			// can put it back after Load has reset the eight sites.
+			DummyRemote	= (ELRINIA_M5Parameter.Remote_Type[])ELRINIA_M5Parameter.Remote.Clone();
 			// Fills all 18 slots of the local Plastic array with a default entry so that none of
 			// them is left unset.
 			for(int Index = 0; Index < 18; Index++)
@@ -597,9 +596,9 @@ namespace GaldeLia
 
 		private void buttonStopCreation_Click(object sender, System.EventArgs e)
 		{
-			// Cancelling clears the done flag and nothing more. The Load handler has already reset
-			// all eight Remote entries, so their previous contents are not restored.
+			// Cancelling clears the done flag and puts back the sites that Load has reset.
 			ELRINIA_M5Parameter.NewNetoerkDone	= false;
+			ELRINIA_M5Parameter.Remote	= DummyRemote;
 			Close();
 		}
 

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace GaldeLia.Tests
@@ -24,17 +26,51 @@ namespace GaldeLia.Tests
 			return LPR2430ERAV2.Parameter.Registered_Remote;
 		}
 
-		[Fact]
-		public void NetworkFormation_FindsTheUnitsWithTheirSensorKinds()
+		static object Call(NewNetworkCreation form, string name, params object[] args)
 		{
-			Assert.Equal(3, Acquisition.NetworkFormation());
-			Assert.True(ELRINIA_M5Parameter.Beetle[1].Active);
-			Assert.Equal(Unit2Mac, ELRINIA_M5Parameter.Beetle[1].MAC);
-			Assert.Equal(new byte[] { 2, 0 }, ELRINIA_M5Parameter.Beetle[1].NwkAddr);
-			Assert.Equal(ELRINIA_M5Constant.SensorKind_Type.Pressure, ELRINIA_M5Parameter.Beetle[1].Sensor2);
-			Assert.Equal(ELRINIA_M5Constant.SensorKind_Type.Accelerometer, ELRINIA_M5Parameter.Beetle[1].Sensor3);
-			Assert.NotEqual(ELRINIA_M5Parameter.Beetle[0].MAC, ELRINIA_M5Parameter.Beetle[2].MAC);
-			Assert.False(ELRINIA_M5Parameter.Beetle[3].Active);
+			return typeof(NewNetworkCreation).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+		}
+
+		// 作成：Shown の検索（NetworkFormation）で見つけた子機を 8 測定場所に写し、「はい」で Remotes.PMT に保存する
+		[Fact]
+		public void Creation_CopiesTheFoundUnitsToTheSites_AndSavesThem()
+		{
+			Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName);
+			using (NewNetworkCreation form = new NewNetworkCreation())
+			{
+				Call(form, "NewNetworkCreation_Load", null, EventArgs.Empty);
+				Call(form, "SearchNewNetwork");
+				Assert.False(ELRINIA_M5Parameter.Beetle[3].Active);
+				Timer t = new Timer { Interval = 50 };
+				t.Tick += (o, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { t.Stop(); f.DialogResult = DialogResult.Yes; return; } };
+				t.Start();
+				Call(form, "buttonCreation_Click", null, EventArgs.Empty);
+			}
+			Assert.True(ELRINIA_M5Parameter.NewNetoerkDone);
+			ELRINIA_M5Parameter.Init_Parameter();
+			Assert.True(ELRINIA_M5FileSystem.Remote_File(true));
+			ELRINIA_M5Parameter.Remote_Type site = ELRINIA_M5Parameter.Remote[1];
+			Assert.Equal(Unit2Mac, site.MacAddress);
+			Assert.Equal(new byte[] { 2, 0 }, site.NetworkAddress);
+			Assert.Equal("UNIT-2", site.RemoteName);
+			Assert.Equal(ELRINIA_M5Constant.SensorKind_Type.Pressure, site.Sensor2.Kind);
+			Assert.True(site.Active && site.Sensor2.Active && site.Sensor3.Active);
+			Assert.False(ELRINIA_M5Parameter.Remote[0].Sensor2.Active);
+			Assert.False(ELRINIA_M5Parameter.Remote[3].Active);
+		}
+
+		// 中止：Load が初期化した 8 測定場所を元に戻して閉じる
+		[Fact]
+		public void StopCreation_KeepsTheSitesAsTheyWere()
+		{
+			ELRINIA_M5Parameter.Remote[4].RemoteName = "KEEP";
+			using (NewNetworkCreation form = new NewNetworkCreation())
+			{
+				Call(form, "NewNetworkCreation_Load", null, EventArgs.Empty);
+				Call(form, "buttonStopCreation_Click", null, EventArgs.Empty);
+			}
+			Assert.Equal("KEEP", ELRINIA_M5Parameter.Remote[4].RemoteName);
+			Assert.False(ELRINIA_M5Parameter.NewNetoerkDone);
 		}
 
 		[Fact]
