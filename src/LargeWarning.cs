@@ -26,6 +26,8 @@ namespace GaldeLia
 
         private void buttonWarningDone_Click(object sender, EventArgs e)
         {
+            // 了解：警告を出した子機の状態を戻し（警告ボタンと同じ）、閉じる
+            ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.WarningSign].DataStatus = ELRINIA_M5Parameter.Init_DataStatus();
             Close();
         }
     }

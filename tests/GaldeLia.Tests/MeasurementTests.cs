@@ -93,7 +93,7 @@ namespace GaldeLia.Tests
 			Assert.Equal(bits != 0 && bits != ELRINIA_M5Constant.MID_NODATA, ELRINIA_M5Parameter.Find_AbnormalData(1));
 		}
 
-		// J10 警告を大きく表示：測定開始（Show=false）では出ず、警告で出て、閉じた後もまた出る
+		// J10 警告を大きく表示：測定開始（Show=false）では出ず、警告で出て、了解で閉じた後もまた出る
 		[Fact]
 		public void LargeWarning_ShowsOnlyForAWarning_AndAgainAfterItWasClosed()
 		{
@@ -103,8 +103,13 @@ namespace GaldeLia.Tests
 				FieldInfo f = typeof(MDTW_M5Main).GetField("LargeWarning", BindingFlags.Instance | BindingFlags.NonPublic);
 				Call(form, "Show_WarningBox", 3, false);
 				Assert.Null(f.GetValue(form));
+				ELRINIA_M5Parameter.Remote[3].DataStatus.OffUpperLimit[0] = true;
 				Call(form, "Show_WarningBox", 3, true);
-				((Form)f.GetValue(form)).Close();
+				// 了解は第４測定場所の警告を戻して閉じる
+				Form w = (Form)f.GetValue(form);
+				w.GetType().GetMethod("buttonWarningDone_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w, new object[] { null, EventArgs.Empty });
+				Assert.False(ELRINIA_M5Parameter.Find_AbnormalData(3));
+				Assert.True(w.IsDisposed);
 				Call(form, "Show_WarningBox", 3, true);
 				Assert.True(((Form)f.GetValue(form)).Visible);
 				((Form)f.GetValue(form)).Close();
