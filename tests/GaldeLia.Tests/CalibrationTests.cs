@@ -35,7 +35,7 @@ namespace GaldeLia.Tests
 		double Value(string name) => (double)Field(name);	// 計算後は HighValue が傾き、LowValue が切片
 
 		// 次に開く確認ダイアログに answer で答える
-		static void Answer(DialogResult answer)
+		internal static void Answer(DialogResult answer)
 		{
 			var t = new Timer { Interval = 50 };
 			t.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { t.Stop(); f.DialogResult = answer; return; } };

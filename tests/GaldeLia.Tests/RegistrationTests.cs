@@ -41,9 +41,7 @@ namespace GaldeLia.Tests
 				Call(form, "NewNetworkCreation_Load", null, EventArgs.Empty);
 				Call(form, "SearchNewNetwork");
 				Assert.False(ELRINIA_M5Parameter.Beetle[3].Active);
-				Timer t = new Timer { Interval = 50 };
-				t.Tick += (o, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { t.Stop(); f.DialogResult = DialogResult.Yes; return; } };
-				t.Start();
+				CalibrationTests.Answer(DialogResult.Yes);
 				Call(form, "buttonCreation_Click", null, EventArgs.Empty);
 			}
 			Assert.True(ELRINIA_M5Parameter.NewNetoerkDone);
