@@ -785,11 +785,11 @@ namespace GaldeLia
                 if (Remote[Remote_Number].MeasureStatus)
                 {
                     Index = Remote[Remote_Number].ScanControl1.CurrentPosition;
-                    bool Sensor1_CSV = ((Index + 1) == MAX_MEASURED) ? true : false;
+                    bool Sensor1_CSV = (TimeCame[Remote_Number, 0] && (Index + 1) == MAX_MEASURED) ? true : false;
                     Index = Remote[Remote_Number].ScanControl2.CurrentPosition;
-                    bool Sensor2_CSV = ((Index + 1) == MAX_MEASURED) ? true : false;
+                    bool Sensor2_CSV = (TimeCame[Remote_Number, 1] && (Index + 1) == MAX_MEASURED) ? true : false;
                     Index = Remote[Remote_Number].ScanControl3.CurrentPosition;
-                    bool Sensor3_CSV = ((Index + 1) == MAX_MEASURED) ? true : false;
+                    bool Sensor3_CSV = (TimeCame[Remote_Number, 2] && (Index + 1) == MAX_MEASURED) ? true : false;
 
                     bool SaveCSV = Sensor1_CSV || Sensor2_CSV || Sensor3_CSV ? true : false;
 

@@ -116,6 +116,20 @@ namespace GaldeLia.Tests
 			}
 		}
 
+		// J18 読まれていないセンサーのブロックは満杯とみなさない：測定停止まで当日のファイルは書かれない
+		[Fact]
+		public void Measurement_WritesNoBlockForASensorThatWasNotRead()
+		{
+			RegisterPressureSite();
+			ELRINIA_M5Parameter.Remote[1].Sensor1.Active = false;
+			for (int round = 0; round < 3; round++)
+			{
+				Acquisition.Measurement();
+			}
+			Assert.Equal(2, ELRINIA_M5Parameter.Remote[1].ScanControl2.CurrentPosition);
+			Assert.False(File.Exists(ELRINIA_M5FileSystem.ASCII_DataFileName(1)));
+		}
+
 		[Fact]
 		public void SaveAcquiredData_WritesTheReadingsToTheDaysFiles()
 		{
