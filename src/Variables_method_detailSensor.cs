@@ -479,6 +479,7 @@ namespace GaldeLia
             ELRINIA_M5Parameter.ContentChanged = true;
             // Both buttons return to the first tab after leaving edit mode.
             tabControlVariables.SelectTab( 0 );
+            Init_tabPageSelection();
         }
         /// <summary>
         /// 「保存」ボタンを押したときの処理
@@ -495,6 +496,7 @@ namespace GaldeLia
             buttonDetailSave.Visible = false;
             ELRINIA_M5Parameter.ContentChanged = true;
             tabControlVariables.SelectTab( 0 );
+            Init_tabPageSelection();
         }
         /// <summary>
         /// プラスチックのコンボボックスに選択肢を登録する処理

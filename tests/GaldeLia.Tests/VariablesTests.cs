@@ -144,6 +144,7 @@ namespace GaldeLia.Tests
 			C<TextBox>(v, "textBoxDetailMaterialTempPermittedMax").Text = "250";
 			Do(v, "panelControlParam_Click");
 			Do(v, "buttonDetailSave_Click");	// 反映と保存
+			Assert.Contains("許容上限:2.5", C<Button>(v, "buttonBeetleSensor3").Text);	// 条件選択に戻ると新しい値
 
 			Reload();
 			Assert.Equal(2.5, P.Remote[1].Sensor3.PermittedMax);
