@@ -472,6 +472,8 @@ namespace GaldeLia
             // Replace updates only the values held in memory. ContentChanged marks them as
             // differing from the file.
             this.Replace_Detail();
+            // 反映した内容を退避データにも取り、終了で戻されないようにする
+            DummyRemote = ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote];
             this.Turn_DetailtextBox( false );
             buttonDetailChange.Visible = true;
             buttonDetailReplace.Visible = false;
@@ -490,6 +492,7 @@ namespace GaldeLia
             this.Replace_Detail();
             // Only Save writes the file. It still sets ContentChanged, the same as Replace.
             ELRINIA_M5FileSystem.Remote_File( false );
+            DummyRemote = ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote];
             this.Turn_DetailtextBox( false );
             buttonDetailChange.Visible = true;
             buttonDetailReplace.Visible = false;

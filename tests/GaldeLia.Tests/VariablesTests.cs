@@ -145,6 +145,8 @@ namespace GaldeLia.Tests
 			Do(v, "panelControlParam_Click");
 			Do(v, "buttonDetailSave_Click");	// 反映と保存
 			Assert.Contains("許容上限:2.5", C<Button>(v, "buttonBeetleSensor3").Text);	// 条件選択に戻ると新しい値
+			Do(v, "buttonEscape_Click");	// 終了は反映した値を戻さない
+			Assert.Equal(2.5, P.Remote[1].Sensor3.PermittedMax);
 
 			Reload();
 			Assert.Equal(2.5, P.Remote[1].Sensor3.PermittedMax);
