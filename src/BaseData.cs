@@ -330,17 +330,17 @@ BaseData.Max_ProductName)]
             }
             else
             {
-                // Only Maximum given: it is printed with 以上, e.g. PP Absorbance (-1, 0.01) gives
-                // "0.01以上".
+                // Only Maximum given: it is printed with 以下, e.g. PP Absorbance (-1, 0.01) gives
+                // "0.01以下".
                 if (Min < 0 && Max >= 0)
                 {
-                    Str = string.Format("{0:0.00}以上", Max);
+                    Str = string.Format("{0:0.00}以下", Max);
                 }
-                // Only Minimum given: it is printed with 以下, e.g. PVA Absorbance (30, -1) gives
-                // "30.00以下".
+                // Only Minimum given: it is printed with 以上, e.g. PVA Absorbance (30, -1) gives
+                // "30.00以上".
                 if (Max < 0 && Min >= 0)
                 {
-                    Str = string.Format("{0:0.00}以下", Min);
+                    Str = string.Format("{0:0.00}以上", Min);
                 }
             }
 
@@ -371,14 +371,14 @@ BaseData.Max_ProductName)]
             {
                 if (Min < 0 && Max >= 0)
                 {
-                    // Only Maximum given: e.g. (-1, 1e+16) would print "1.0E+016以上".
-                    Str = string.Format("{0:E1}以上", Max);
+                    // Only Maximum given: e.g. (-1, 1e+16) would print "1.0E+016以下".
+                    Str = string.Format("{0:E1}以下", Max);
                 }
                 if (Max < 0 && Min >= 0)
                 {
                     // Only Minimum given: most tables store resistivity this way, e.g. PS (1e+16,
-                    // -1) prints "1.0E+016以下".
-                    Str = string.Format("{0:E1}以下", Min);
+                    // -1) prints "1.0E+016以上".
+                    Str = string.Format("{0:E1}以上", Min);
                 }
             }
 
@@ -1004,7 +1004,7 @@ BaseData.Max_ProductName)]
             Set.Physical.Difraction.Maximum = 1.53f;
             Set.Physical.Clearness = Clearness_Type.Through;
             Set.Physical.Absorbance.Minimum = 30.0f;
-            // Only a lower figure is given, so this prints as "30.00以下".
+            // Only a lower figure is given, so this prints as "30.00以上".
             Set.Physical.Absorbance.Maximum = -1;
 
             //機械特性
@@ -1146,14 +1146,14 @@ BaseData.Max_ProductName)]
             Set.Thermo.Conductivity.Minimum = 2.4f;
             Set.Thermo.Conductivity.Maximum = 3.3f;
             Set.Thermo.SpecificHeat.Minimum = 0.32f;
-            // Only Minimum given; shows as "0.32以下".
+            // Only Minimum given; shows as "0.32以上".
             Set.Thermo.SpecificHeat.Maximum = -1;
             Set.Thermo.Expansion.Minimum = 6;
             Set.Thermo.Expansion.Maximum = 8;
             Set.Thermo.HighestTemp.Minimum = 66;
             Set.Thermo.HighestTemp.Maximum = 77;
             Set.Thermo.DeformTemp.Minimum = 104;
-            // Only Minimum given; shows as "104.00以下".
+            // Only Minimum given; shows as "104.00以上".
             Set.Thermo.DeformTemp.Maximum = -1;
 
             //電気特性
@@ -1965,7 +1965,7 @@ BaseData.Max_ProductName)]
             Set.Physical.Difraction.Minimum = 1.49f;
             Set.Physical.Difraction.Maximum = 1.49f;
             Set.Physical.Clearness = Clearness_Type.Through;
-            // Only Maximum given; shows as "0.01以上".
+            // Only Maximum given; shows as "0.01以下".
             Set.Physical.Absorbance.Minimum = -1;
             Set.Physical.Absorbance.Maximum = 0.01f;
 

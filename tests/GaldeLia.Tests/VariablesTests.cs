@@ -166,6 +166,15 @@ namespace GaldeLia.Tests
 			Assert.Equal(K.Acquisition_Type.ADCEvent, P.Remote[1].Sensor2.Method);
 		}
 
+		[Fact]	// 詳細の材料：片方だけの値は、最小なら以上、最大なら以下
+		public void Detail_OneSidedMaterialRange_ReadsAsAtLeast()
+		{
+			var v = Open(1);
+			P.Remote[1].Material = BaseData.Select_PlasticByName("PS");
+			Do(v, "panelBeetle_DoubleClick");
+			Assert.Contains("1.0E+016以上", C<Label>(v, "labelDetailMaterialResistance").Text);
+		}
+
 		[Fact]	// J14
 		public void Plastic_TilePickedForSite_AssignedAndSaved()
 		{
