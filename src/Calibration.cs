@@ -13,6 +13,7 @@ namespace GaldeLia
 	{
 		#region Initialization & Clean-up
 		private int SelectedSensor;
+		private int SelectedCoefSensor;
 		private Double HighValue;
 		private Double LowValue;
 		private bool HighMDTW;
@@ -1813,7 +1814,7 @@ namespace GaldeLia
 
 		private void buttonCoefSensor1_Click(object sender, System.EventArgs e)
 		{
-			SelectedSensor=0;
+			SelectedCoefSensor=0;
 			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1;
 			this.textBoxOldCoefA.Text=String.Format("{0:0.00000000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1.CoefA);
 			this.textBoxOldCoefB.Text=String.Format("{0:0.00000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor1.CoefB);
@@ -1823,7 +1824,7 @@ namespace GaldeLia
 
 		private void buttonCoefSensor2_Click(object sender, System.EventArgs e)
 		{
-			SelectedSensor=1;
+			SelectedCoefSensor=1;
 			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2;
 			this.textBoxOldCoefA.Text=String.Format("{0:0.00000000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2.CoefA);
 			this.textBoxOldCoefB.Text=String.Format("{0:0.00000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor2.CoefB);
@@ -1832,7 +1833,7 @@ namespace GaldeLia
 
 		private void buttonCoefSensor3_Click(object sender, System.EventArgs e)
 		{
-			SelectedSensor=2;
+			SelectedCoefSensor=2;
 			DummySensor=MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3;
 			this.textBoxOldCoefA.Text=String.Format("{0:0.00000000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3.CoefA);
 			this.textBoxOldCoefB.Text=String.Format("{0:0.00000}",MDTW_M5Parameter.Remote[MDTW_M5Parameter.Selected_Remote].Sensor3.CoefB);
@@ -1944,7 +1945,7 @@ namespace GaldeLia
 			if (System.Windows.Forms.MessageBox.Show("新しく計算された係数を反映させますか？", "検量線係数の反映",
 				System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk)==System.Windows.Forms.DialogResult.Yes)
 			{
-				switch (SelectedSensor)
+				switch (SelectedCoefSensor)
 				{
 					case 0:
 						// Only the curve coefficients are changed here; the ADC coefficients and
