@@ -120,7 +120,7 @@ namespace GaldeLia
         string GraphDisp = "所要時間：";
         // Day starts at 1, so one is subtracted before the test; the day part is added only after
         // at least one full day.
-        if (dd.Day - 1 > 0) GraphDisp += string.Format("{0}日", dd.Day);
+        if (dd.Day - 1 > 0) GraphDisp += string.Format("{0}日", dd.Day - 1);
         if (dd.Hour > 0) GraphDisp += string.Format("{0}時間", dd.Hour);
         // A zero part is left out of the text. An Interval of 1000 ms gives 2048 s, which is shown
         // as "所要時間：34分".
@@ -511,7 +511,7 @@ namespace GaldeLia
         }
         string GraphDisp = "所要時間：";
         // Subtracting 1 makes the day part appear only after a full day has elapsed.
-        if (dd.Day - 1 > 0) GraphDisp += string.Format("{0}日", dd.Day);
+        if (dd.Day - 1 > 0) GraphDisp += string.Format("{0}日", dd.Day - 1);
         if (dd.Hour > 0) GraphDisp += string.Format("{0}時間", dd.Hour);
         if (dd.Minute > 0) GraphDisp += string.Format("{0}分", dd.Minute);
         
