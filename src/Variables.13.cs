@@ -299,6 +299,7 @@ namespace GaldeLia
             this.textBoxPhysicalGravityMax.Visible = (bool)true;
             this.labelPhysicalGravityTo.Visible = (bool)true;
             this.labelPhysicalGravity.Visible = (bool)false;
+            ChangeMade = (bool)true;
         }
         private void labelPhysicalCapacity_Click(object sender, System.EventArgs e)
         // 容積
@@ -309,6 +310,7 @@ namespace GaldeLia
             this.textBoxPhysicalCapacityMax.Visible = (bool)true;
             this.labelPhysicalCapacityTo.Visible = (bool)true;
             this.labelPhysicalCapacity.Visible = (bool)false;
+            ChangeMade = (bool)true;
         }
         private void labelPhysicalDifraction_Click(object sender, System.EventArgs e)
         // 屈折率
@@ -319,6 +321,7 @@ namespace GaldeLia
             this.textBoxPhysicalDifractionMax.Visible = (bool)true;
             this.labelPhysicalDifractionTo.Visible = (bool)true;
             this.labelPhysicalDifraction.Visible = (bool)false;
+            ChangeMade = (bool)true;
         }
         private void labelPhysicalAbsorbance_Click(object sender, System.EventArgs e)
         // 吸水性
@@ -329,6 +332,7 @@ namespace GaldeLia
             this.textBoxPhysicalAbsorbanceMax.Visible = (bool)true;
             this.labelPhysicalAbsorbanceTo.Visible = (bool)true;
             this.labelPhysicalAbsorbance.Visible = (bool)false;
+            ChangeMade = (bool)true;
         }
         private void labelMechanicalTension_Click(object sender, System.EventArgs e)
         // 引張り応力
@@ -339,6 +343,7 @@ namespace GaldeLia
             this.textBoxMechanicalTensionMax.Visible = (bool)true;
             this.labelMechanicalTensionTo.Visible = (bool)true;
             this.labelMechanicalTension.Visible = (bool)false;
+            ChangeMade = (bool)true;
         }
         private void labelMechanicalExpansion_Click(object sender, System.EventArgs e)
         // 引張り伸度
