@@ -1036,7 +1036,7 @@ namespace GaldeLia
             // 
             // textBoxDetailMaterialHumidityAbsoluteMin
             // 
-            this.textBoxDetailMaterialHumidityAbsoluteMin.Location = new System.Drawing.Point(140, 278);
+            this.textBoxDetailMaterialHumidityAbsoluteMin.Location = new System.Drawing.Point(85, 278);
             this.textBoxDetailMaterialHumidityAbsoluteMin.Name = "textBoxDetailMaterialHumidityAbsoluteMin";
             this.textBoxDetailMaterialHumidityAbsoluteMin.Size = new System.Drawing.Size(45, 19);
             this.textBoxDetailMaterialHumidityAbsoluteMin.TabIndex = 183;
@@ -1044,7 +1044,7 @@ namespace GaldeLia
             // 
             // textBoxDetailMaterialHumidityAbsoluteMax
             // 
-            this.textBoxDetailMaterialHumidityAbsoluteMax.Location = new System.Drawing.Point(85, 278);
+            this.textBoxDetailMaterialHumidityAbsoluteMax.Location = new System.Drawing.Point(140, 278);
             this.textBoxDetailMaterialHumidityAbsoluteMax.Name = "textBoxDetailMaterialHumidityAbsoluteMax";
             this.textBoxDetailMaterialHumidityAbsoluteMax.Size = new System.Drawing.Size(45, 19);
             this.textBoxDetailMaterialHumidityAbsoluteMax.TabIndex = 182;
