@@ -355,10 +355,34 @@ namespace GaldeLia
             {
                 case 0:
                     // The list is cleared first so that repeated calls do not pile up entries.
-                    comboBoxSensor1Method.Items.Clear();
-                    comboBoxSensor1Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Sensor[Number].Method));
+                    comboBoxSensor0Method.Items.Clear();
+                    comboBoxSensor0Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Sensor[Number].Method));
                     // Method 0 is compared as a raw zero here, while the other choices are
                     // compared by enum name.
+                    if (ELRINIA_M5Parameter.Sensor[Number].Method != 0)
+                    {
+                        comboBoxSensor0Method.Items.Add("時間指定");
+                    }
+                    if (ELRINIA_M5Parameter.Sensor[Number].Method != ELRINIA_M5Constant.Acquisition_Type.TimerEvent)
+                    {
+                        comboBoxSensor0Method.Items.Add("時間割込");
+                    }
+                    if (ELRINIA_M5Parameter.Sensor[Number].Method != ELRINIA_M5Constant.Acquisition_Type.ADCEvent)
+                    {
+                        comboBoxSensor0Method.Items.Add("上限割込");
+                    }
+                    if (ELRINIA_M5Parameter.Sensor[Number].Method != ELRINIA_M5Constant.Acquisition_Type.GPIOEvent)
+                    {
+                        comboBoxSensor0Method.Items.Add("外線割込");
+                    }
+                    // The shown text is taken from the selected remote's method, not from
+                    // Sensor[Number], so it can differ from the first list entry.
+                    comboBoxSensor0Method.Text = ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Method);
+                    comboBoxSensor0Method.Visible = true;
+                    break;
+                case 1:
+                    comboBoxSensor1Method.Items.Clear();
+                    comboBoxSensor1Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Sensor[Number].Method));
                     if (ELRINIA_M5Parameter.Sensor[Number].Method != 0)
                     {
                         comboBoxSensor1Method.Items.Add("時間指定");
@@ -375,12 +399,10 @@ namespace GaldeLia
                     {
                         comboBoxSensor1Method.Items.Add("外線割込");
                     }
-                    // The shown text is taken from the selected remote's method, not from
-                    // Sensor[Number], so it can differ from the first list entry.
                     comboBoxSensor1Method.Text = ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Method);
                     comboBoxSensor1Method.Visible = true;
                     break;
-                case 1:
+                case 2:
                     comboBoxSensor2Method.Items.Clear();
                     comboBoxSensor2Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Sensor[Number].Method));
                     if (ELRINIA_M5Parameter.Sensor[Number].Method != 0)
@@ -402,7 +424,7 @@ namespace GaldeLia
                     comboBoxSensor2Method.Text = ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Method);
                     comboBoxSensor2Method.Visible = true;
                     break;
-                case 2:
+                case 3:
                     comboBoxSensor3Method.Items.Clear();
                     comboBoxSensor3Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Sensor[Number].Method));
                     if (ELRINIA_M5Parameter.Sensor[Number].Method != 0)
@@ -424,7 +446,7 @@ namespace GaldeLia
                     comboBoxSensor3Method.Text = ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Method);
                     comboBoxSensor3Method.Visible = true;
                     break;
-                case 3:
+                case 4:
                     comboBoxSensor4Method.Items.Clear();
                     comboBoxSensor4Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Sensor[Number].Method));
                     if (ELRINIA_M5Parameter.Sensor[Number].Method != 0)
@@ -445,28 +467,6 @@ namespace GaldeLia
                     }
                     comboBoxSensor4Method.Text = ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Method);
                     comboBoxSensor4Method.Visible = true;
-                    break;
-                case 4:
-                    comboBoxSensor1Method.Items.Clear();
-                    comboBoxSensor1Method.Items.Add(ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Sensor[Number].Method));
-                    if (ELRINIA_M5Parameter.Sensor[Number].Method != 0)
-                    {
-                        comboBoxSensor1Method.Items.Add("時間指定");
-                    }
-                    if (ELRINIA_M5Parameter.Sensor[Number].Method != ELRINIA_M5Constant.Acquisition_Type.TimerEvent)
-                    {
-                        comboBoxSensor1Method.Items.Add("時間割込");
-                    }
-                    if (ELRINIA_M5Parameter.Sensor[Number].Method != ELRINIA_M5Constant.Acquisition_Type.ADCEvent)
-                    {
-                        comboBoxSensor1Method.Items.Add("上限割込");
-                    }
-                    if (ELRINIA_M5Parameter.Sensor[Number].Method != ELRINIA_M5Constant.Acquisition_Type.GPIOEvent)
-                    {
-                        comboBoxSensor1Method.Items.Add("外線割込");
-                    }
-                    comboBoxSensor1Method.Text = ELRINIA_M5Constant.EnumName_Method(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Method);
-                    comboBoxSensor1Method.Visible = true;
                     break;
             }
         }

@@ -183,7 +183,7 @@ namespace GaldeLia
 	{
 		// The combo list is refilled on every click before the current method name is written into
 		// its Text.
-		Set_SensorMethodCombs(2);
+		Set_SensorMethodCombs(3);
 
 		labelSensor3Method.Text = "測定方法";
 		comboBoxSensor3Method.Text = EnumName_Method(Sensor[3].Method);

@@ -115,6 +115,18 @@ namespace GaldeLia.Tests
 			Assert.Equal(1.8, P.Sensor[1].PermittedMax);
 		}
 
+		[Fact]	// センサー種の測定方法：一覧はその欄のセンサーの方法から始まる
+		public void SensorType_MethodList_StartsWithTheSlotsOwnMethod()
+		{
+			var v = Open(0);
+			P.Sensor[3].Method = K.Acquisition_Type.ADCEvent;
+			P.Sensor[2].Method = K.Acquisition_Type.TimerEvent;
+			Do(v, "labelSensor3Method_Click");
+			C<ComboBox>(v, "comboBoxSensor3Method").SelectedIndex = 0;
+			Do(v, "comboBoxSensor3Method_SelectionChangeCommitted");
+			Assert.Equal(K.Acquisition_Type.ADCEvent, P.Sensor[3].Method);
+		}
+
 		// センサー種の欄は、読めた値だけを取る（空・文字は元のまま、許容最大角は整数のみ）
 		[Theory]
 		[InlineData("textBoxSensor0PermittedMin", "-5.5", "PermittedMin", -5.5)]
@@ -192,5 +204,6 @@ namespace GaldeLia.Tests
 			Assert.Equal("△", BaseData.EnumName_Grade(FS.Material_File("ABS").Molding.Moldability));
 			Assert.Equal(BaseData.Init_SinglePlastic().ShortName, FS.Material_File("NONE").ShortName);
 		}
+
 	}
 }
