@@ -27,7 +27,7 @@ namespace GaldeLia
 					textBoxSensor0Displacement.Text = String.Format("{0:0.0}", MDTW_M5Parameter.Sensor[SensorNumber].Displacement);
 					Show_ScanTime0(MDTW_M5Constant.ShowItem_Type.ShowTextBox, true);
 					textBoxSensor0ADCA.Text = String.Format("{0:0.0000000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCA);
-					textBoxSensor0ADCA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
+					textBoxSensor0ADCB.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
 					textBoxSensor0CalibA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefA);
 					textBoxSensor0CalibB.Text = String.Format("{0:0.00000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefB);
 					break;
@@ -41,7 +41,7 @@ namespace GaldeLia
 					textBoxSensor1Displacement.Text = String.Format("{0:0.0}", MDTW_M5Parameter.Sensor[SensorNumber].Displacement);
 					Show_ScanTime1(MDTW_M5Constant.ShowItem_Type.ShowTextBox, true);
 					textBoxSensor1ADCA.Text = String.Format("{0:0.0000000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCA);
-					textBoxSensor1ADCA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
+					textBoxSensor1ADCB.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
 					textBoxSensor1CalibA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefA);
 					textBoxSensor1CalibB.Text = String.Format("{0:0.00000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefB);
 					break;
@@ -55,7 +55,7 @@ namespace GaldeLia
 					textBoxSensor2Displacement.Text = String.Format("{0:0.0}", MDTW_M5Parameter.Sensor[SensorNumber].Displacement);
 					Show_ScanTime2(MDTW_M5Constant.ShowItem_Type.ShowTextBox, true);
 					textBoxSensor2ADCA.Text = String.Format("{0:0.0000000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCA);
-					textBoxSensor2ADCA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
+					textBoxSensor2ADCB.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
 					textBoxSensor2CalibA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefA);
 					textBoxSensor2CalibB.Text = String.Format("{0:0.00000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefB);
 					break;
@@ -69,7 +69,7 @@ namespace GaldeLia
 					textBoxSensor3Displacement.Text = String.Format("{0:0.0}", MDTW_M5Parameter.Sensor[SensorNumber].Displacement);
 					Show_ScanTime3(MDTW_M5Constant.ShowItem_Type.ShowTextBox, true);
 					textBoxSensor3ADCA.Text = String.Format("{0:0.0000000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCA);
-					textBoxSensor3ADCA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
+					textBoxSensor3ADCB.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
 					textBoxSensor3CalibA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefA);
 					textBoxSensor3CalibB.Text = String.Format("{0:0.00000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefB);
 					break;
@@ -83,7 +83,7 @@ namespace GaldeLia
 					textBoxSensor4Displacement.Text = String.Format("{0:0.0}", MDTW_M5Parameter.Sensor[SensorNumber].Displacement);
 					Show_ScanTime4(MDTW_M5Constant.ShowItem_Type.ShowTextBox, true);
 					textBoxSensor4ADCA.Text = String.Format("{0:0.0000000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCA);
-					textBoxSensor4ADCA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
+					textBoxSensor4ADCB.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].ADCB);
 					textBoxSensor4CalibA.Text = String.Format("{0:0.000000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefA);
 					textBoxSensor4CalibB.Text = String.Format("{0:0.00000}", MDTW_M5Parameter.Sensor[SensorNumber].CoefB);
 					break;
