@@ -1,5 +1,5 @@
 // Stand-in for the base station and its wireless units, written for this project.
-// Register model: the base (address 0) and units at addresses 1..3 (design/device.md §6, §7, §13).
+// Register model: the base (address 0) and units at addresses 1..3.
 using System;
 using System.Collections.Generic;
 using System.Text;

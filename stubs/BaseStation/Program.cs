@@ -1,6 +1,6 @@
 // Stand-in for the base station and its wireless units, written for this project.
 // Request lines on stdin, reply lines on stdout (flushed per line), log on stderr.
-// Wire format (design/device.md §12):
+// Wire format:
 //   request  >CC AL AH BB RR SS [D0 .. D(SS-1)]
 //   reply    <CC AL AH ST BB RR SS [data]     (CC = request | 0x80; 86 = boot done after a reset)
 using System;

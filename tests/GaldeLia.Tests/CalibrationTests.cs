@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GaldeLia.Tests
 {
-	// J15: 校正（ADC変換・検量線の２点校正と Remotes.PMT への保存）
+	// 校正（ADC変換・検量線の２点校正と Remotes.PMT への保存）
 	public class CalibrationTests
 	{
 		readonly Calibration form;

@@ -10,7 +10,7 @@ using Kind = GaldeLia.ELRINIA_M5Constant.SensorKind_Type;
 
 namespace GaldeLia.Tests
 {
-	// J16 / J17: その他（Condition）画面。ハンドラを画面の実体に対して呼ぶ
+	// その他（Condition）画面。ハンドラを画面の実体に対して呼ぶ
 	[Collection("stand-in")]
 	public class ConditionTests
 	{
@@ -23,7 +23,7 @@ namespace GaldeLia.Tests
 		static CheckBox Box(Condition c, int MHz) => Get<CheckBox>(c, "checkBoxCH" + MHz);
 		static RadioButton Radio(Condition c, int MHz) => Get<RadioButton>(c, "radioButtonCH" + MHz);
 
-		// J16: 子機（アドレス 2）のセンサ種を書き込み、読み直すと代役に残っている。日本語の名前も変わらない
+		// 子機（アドレス 2）のセンサ種を書き込み、読み直すと代役に残っている。日本語の名前も変わらない
 		[Fact]
 		public void UserTag_WriteThenRead_KeepsSensorKindAndName()
 		{
@@ -44,7 +44,7 @@ namespace GaldeLia.Tests
 			finally { P.Beetle[1] = old; Acquisition.Write_UserTagSensor(1); }
 		}
 
-		// J16: チャンネルマスクはチェックボックスから組み立てて設定し、取得は親機のマスクをチェックボックスに戻す
+		// チャンネルマスクはチェックボックスから組み立てて設定し、取得は親機のマスクをチェックボックスに戻す
 		[Fact]
 		public void ChannelMask_SetFromBoxes_GetShowsTheBaseMask()
 		{
@@ -133,7 +133,7 @@ namespace GaldeLia.Tests
 			}
 		}
 
-		// J17: 反映と保存は Others.POF を書き、読み直すと表示・警報の設定と測定間隔の方式が残っている
+		// 反映と保存は Others.POF を書き、読み直すと表示・警報の設定と測定間隔の方式が残っている
 		[Fact]
 		public void ScanSave_WritesOthers_ThatLoadBack()
 		{

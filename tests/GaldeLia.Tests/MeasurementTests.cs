@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GaldeLia.Tests
 {
-	// J5/J6 測定と表示、J10 限界値、J18 データファイル
+	// 測定と表示、限界値、データファイル
 	[Collection("stand-in")]
 	public class MeasurementTests
 	{
@@ -58,7 +58,7 @@ namespace GaldeLia.Tests
 			}
 		}
 
-		// J20 測定中、INTERVAL_MINUTE ごとに電池電圧と内部温度を読み直す
+		// 測定中、INTERVAL_MINUTE ごとに電池電圧と内部温度を読み直す
 		[Fact]
 		public void Measurement_ReadsBatteryAndTemperatureWhenTheCheckIsDue()
 		{
@@ -93,7 +93,7 @@ namespace GaldeLia.Tests
 			Assert.Equal(bits != 0 && bits != ELRINIA_M5Constant.MID_NODATA, ELRINIA_M5Parameter.Find_AbnormalData(1));
 		}
 
-		// J10 警告を大きく表示：測定開始（Show=false）では出ず、警告で出て、了解で閉じた後もまた出る
+		// 警告を大きく表示：測定開始（Show=false）では出ず、警告で出て、了解で閉じた後もまた出る
 		[Fact]
 		public void LargeWarning_ShowsOnlyForAWarning_AndAgainAfterItWasClosed()
 		{
@@ -116,7 +116,7 @@ namespace GaldeLia.Tests
 			}
 		}
 
-		// J18 読まれていないセンサーのブロックは満杯とみなさない：測定停止まで当日のファイルは書かれない
+		// 読まれていないセンサーのブロックは満杯とみなさない：測定停止まで当日のファイルは書かれない
 		[Fact]
 		public void Measurement_WritesNoBlockForASensorThatWasNotRead()
 		{

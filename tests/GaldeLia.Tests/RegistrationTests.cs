@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GaldeLia.Tests
 {
-	// J3 新規構成 / J4 子機登録 を代役の子機（アドレス 1～3）に対して行う
+	// 新規構成と子機登録を代役の子機（アドレス 1～3）に対して行う
 	[Collection("stand-in")]
 	public class RegistrationTests
 	{

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace GaldeLia.Tests
 {
-	// J1: 起動時の親機接続（Set_PortName と Load が行う順）
+	// 起動時の親機接続（Set_PortName と Load が行う順）
 	[Collection("stand-in")]
 	public class StartUpTests
 	{

@@ -10,7 +10,7 @@ using FS = GaldeLia.ELRINIA_M5FileSystem;
 
 namespace GaldeLia.Tests
 {
-	// J11–J14: 測定条件選択（Variables）の各タブを、フォームのハンドラーを順に呼んで動かす
+	// 測定条件選択（Variables）の各タブを、フォームのハンドラーを順に呼んで動かす
 	public class VariablesTests : IDisposable
 	{
 		readonly string home = Directory.GetCurrentDirectory();
@@ -50,7 +50,7 @@ namespace GaldeLia.Tests
 		// 保存したファイルから読み直す
 		static void Reload() { P.Init_Parameter(); FS.Remote_File(true); FS.Sensor_File(true); }
 
-		[Fact]	// J11
+		[Fact]	// 条件選択
 		public void Selection_NameIntervalAndThirdSlot_AreKeptInRemotesPmt()
 		{
 			var v = Open(2);
@@ -101,7 +101,7 @@ namespace GaldeLia.Tests
 			Assert.Equal(1.5, P.Sensor[1].PermittedMax);
 		}
 
-		[Fact]	// J12
+		[Fact]	// センサー種
 		public void SensorType_EditSaveAndReset()
 		{
 			var v = Open(0);
@@ -143,7 +143,7 @@ namespace GaldeLia.Tests
 			Assert.Equal(expected, Convert.ToDouble(typeof(P.Sensor_Type).GetField(field).GetValue(s)));
 		}
 
-		[Fact]	// J13
+		[Fact]	// 詳細情報
 		public void Detail_SensorAndMaterialLimits_SavedForTheSite()
 		{
 			var v = Open(1);
@@ -187,7 +187,7 @@ namespace GaldeLia.Tests
 			Assert.Contains("1.0E+016以上", C<Label>(v, "labelDetailMaterialResistance").Text);
 		}
 
-		[Fact]	// J14
+		[Fact]	// 樹脂情報
 		public void Plastic_TilePickedForSite_AssignedAndSaved()
 		{
 			var v = Open(1);
