@@ -74,7 +74,7 @@ namespace BaseStation
 		}
 
 		// Centre raw value and wave amplitude per sensor kind, so that the default conversion
-		// (§9) lands mid-range: Pressure 1017 → 1.00 MPa, Accelerometer 9 → 1.52 G,
+		// lands mid-range: Pressure 1017 → 1.00 MPa, Accelerometer 9 → 1.52 G,
 		// Humidity 300 → 50.6 %RH, FlowMeter/Current 60 → 10.1; thermocouple/thermister any non-zero.
 		static void Centre(int kind, out int centre, out int amp, out int noise)
 		{
