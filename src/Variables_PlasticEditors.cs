@@ -139,7 +139,7 @@ namespace GaldeLia
         {
             // Leave without any prompt or file write. Whatever the combo handlers already wrote
             // into Plastic stays there.
-            MaterialOn = (bool)false;
+            MaterialOn = false;
             Flash_Buttons();
             String_BeetleMaterial();
             // The tab return is the last step, after the flag and the buttons are updated, so the
@@ -177,7 +177,7 @@ namespace GaldeLia
             }
             // Leaving material mode and restoring the buttons happens whether or not anything
             // changed.
-            MaterialOn = (bool)false;
+            MaterialOn = false;
             Flash_Buttons();
             this.tabControlVariables.SelectTab(ReturnPage);
         }
@@ -187,17 +187,17 @@ namespace GaldeLia
             // The editor is seeded from the label's text, so editing starts from what is on screen
             // rather than from the stored material field.
             this.textBoxPlasticFamily.Text = this.labelPlasticFamily.Text;
-            this.textBoxPlasticFamily.Visible = (bool)true;
-            this.labelPlasticFamily.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxPlasticFamily.Visible = true;
+            this.labelPlasticFamily.Visible = false;
+            ChangeMade = true;
         }
         private void labelPlasticSubFamily_Click(object sender, System.EventArgs e)
         // サブファミリーネーム
         {
             this.textBoxPlasticSubFamily.Text = this.labelPlasticSubFamily.Text;
-            this.textBoxPlasticSubFamily.Visible = (bool)true;
-            this.labelPlasticSubFamily.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxPlasticSubFamily.Visible = true;
+            this.labelPlasticSubFamily.Visible = false;
+            ChangeMade = true;
         }
         /// <summary>
         /// One click opens all five product name boxes together, each seeded from its own label.
@@ -210,17 +210,17 @@ namespace GaldeLia
             this.textBoxProductName3.Text = this.labelProductName3.Text;
             this.textBoxProductName4.Text = this.labelProductName4.Text;
             this.textBoxProductName5.Text = this.labelProductName5.Text;
-            this.textBoxProductName1.Visible = (bool)true;
-            this.textBoxProductName2.Visible = (bool)true;
-            this.textBoxProductName3.Visible = (bool)true;
-            this.textBoxProductName4.Visible = (bool)true;
-            this.textBoxProductName5.Visible = (bool)true;
-            this.labelProductName1.Visible = (bool)false;
-            this.labelProductName2.Visible = (bool)false;
-            this.labelProductName3.Visible = (bool)false;
-            this.labelProductName4.Visible = (bool)false;
-            this.labelProductName5.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxProductName1.Visible = true;
+            this.textBoxProductName2.Visible = true;
+            this.textBoxProductName3.Visible = true;
+            this.textBoxProductName4.Visible = true;
+            this.textBoxProductName5.Visible = true;
+            this.labelProductName1.Visible = false;
+            this.labelProductName2.Visible = false;
+            this.labelProductName3.Visible = false;
+            this.labelProductName4.Visible = false;
+            this.labelProductName5.Visible = false;
+            ChangeMade = true;
         }
         private void labelPressureMoldTemp_Click(object sender, System.EventArgs e)
         // 圧縮成形の成形温度情報
@@ -229,33 +229,33 @@ namespace GaldeLia
             // decimal separator follows the current culture.
             this.textBoxMoldingPressureMoldTemoMin.Text = String.Format("{0:0.00}", Plastic.Molding.PresureMoldTemp.Minimum);
             this.textBoxMoldingPressureMoldTempMax.Text = String.Format("{0:0.00}", Plastic.Molding.PresureMoldTemp.Maximum);
-            this.textBoxMoldingPressureMoldTemoMin.Visible = (bool)true;
-            this.textBoxMoldingPressureMoldTempMax.Visible = (bool)true;
-            this.labelMoldingPressureMoldTempTo.Visible = (bool)true;
-            this.labelMoldingPressureMoldTemp.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMoldingPressureMoldTemoMin.Visible = true;
+            this.textBoxMoldingPressureMoldTempMax.Visible = true;
+            this.labelMoldingPressureMoldTempTo.Visible = true;
+            this.labelMoldingPressureMoldTemp.Visible = false;
+            ChangeMade = true;
         }
         private void labelInjectionMoldTemp_Click(object sender, System.EventArgs e)
         // 射出成形の成形温度情報
         {
             this.textBoxMoldingInjectionMoldTempMin.Text = String.Format("{0:0.00}", Plastic.Molding.InjectionMoldTemp.Minimum);
             this.textBoxMoldingInjectionMoldTempMax.Text = String.Format("{0:0.00}", Plastic.Molding.InjectionMoldTemp.Maximum);
-            this.textBoxMoldingInjectionMoldTempMin.Visible = (bool)true;
-            this.textBoxMoldingInjectionMoldTempMax.Visible = (bool)true;
-            this.labelMoldingInjectionMoldTempTo.Visible = (bool)true;
-            this.labelMoldingInjectionMoldTemp.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMoldingInjectionMoldTempMin.Visible = true;
+            this.textBoxMoldingInjectionMoldTempMax.Visible = true;
+            this.labelMoldingInjectionMoldTempTo.Visible = true;
+            this.labelMoldingInjectionMoldTemp.Visible = false;
+            ChangeMade = true;
         }
         private void labelMoldingCompressionRate_Click(object sender, System.EventArgs e)
         // 成形圧縮比
         {
             this.textBoxMoldingCompressionRateMin.Text = String.Format("{0:0.00}", Plastic.Molding.CompressionRate.Minimum);
             this.textBoxMoldingCompressionRateMax.Text = String.Format("{0:0.00}", Plastic.Molding.CompressionRate.Maximum);
-            this.textBoxMoldingCompressionRateMin.Visible = (bool)true;
-            this.textBoxMoldingCompressionRateMax.Visible = (bool)true;
-            this.labelMoldingCOmpressionRateTo.Visible = (bool)true;
-            this.labelMoldingCompressionRate.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMoldingCompressionRateMin.Visible = true;
+            this.textBoxMoldingCompressionRateMax.Visible = true;
+            this.labelMoldingCOmpressionRateTo.Visible = true;
+            this.labelMoldingCompressionRate.Visible = false;
+            ChangeMade = true;
         }
         private void labelMoldingMoldability_Click(object sender, System.EventArgs e)
         // 成形性
@@ -263,31 +263,31 @@ namespace GaldeLia
             // The combo starts from the stored grade, shown as its name, so an untouched combo
             // shows the current value.
             this.comboBoxMoldingMoldability.Text = BaseData.EnumName_Grade(Plastic.Molding.Moldability);
-            this.comboBoxMoldingMoldability.Visible = (bool)true;
-            this.labelMoldingMoldability.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxMoldingMoldability.Visible = true;
+            this.labelMoldingMoldability.Visible = false;
+            ChangeMade = true;
         }
         private void comboBoxMoldingMoldability_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
             // The chosen item's text is mapped back to an enum value, so the combo item strings
             // must match the names EnumName_Grade produces or the value will not round-trip.
             Plastic.Molding.Moldability = BaseData.EnumType_Grade(comboBoxMoldingMoldability.Items[comboBoxMoldingMoldability.SelectedIndex].ToString());
-            ChangeMade = (bool)true;
+            ChangeMade = true;
         }
         private void labelPhysicalClearness_Click(object sender, System.EventArgs e)
         // 透明度
         {
             this.comboBoxPhysicalClearness.Text = BaseData.EnumName_Clearness(Plastic.Physical.Clearness);
-            this.comboBoxPhysicalClearness.Visible = (bool)true;
-            this.labelPhysicalClearness.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxPhysicalClearness.Visible = true;
+            this.labelPhysicalClearness.Visible = false;
+            ChangeMade = true;
         }
         private void comboBoxPhysicalClearness_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
             // Clearness uses its own name and type mapping, not the grade mapping that the other
             // combos use.
             Plastic.Physical.Clearness = BaseData.EnumType_Clearness(comboBoxPhysicalClearness.Items[comboBoxPhysicalClearness.SelectedIndex].ToString());
-            ChangeMade = (bool)true;
+            ChangeMade = true;
         }
         private void labelPhysicalGravity_Click(object sender, System.EventArgs e)
         // 比重
@@ -295,176 +295,176 @@ namespace GaldeLia
             // The boxes are filled from the stored Minimum and Maximum, not from the label text.
             this.textBoxPhysicalGravityMin.Text = String.Format("{0:0.00}", Plastic.Physical.Gravity.Minimum);
             this.textBoxPhysicalGravityMax.Text = String.Format("{0:0.00}", Plastic.Physical.Gravity.Maximum);
-            this.textBoxPhysicalGravityMin.Visible = (bool)true;
-            this.textBoxPhysicalGravityMax.Visible = (bool)true;
-            this.labelPhysicalGravityTo.Visible = (bool)true;
-            this.labelPhysicalGravity.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxPhysicalGravityMin.Visible = true;
+            this.textBoxPhysicalGravityMax.Visible = true;
+            this.labelPhysicalGravityTo.Visible = true;
+            this.labelPhysicalGravity.Visible = false;
+            ChangeMade = true;
         }
         private void labelPhysicalCapacity_Click(object sender, System.EventArgs e)
         // 容積
         {
             this.textBoxPhysicalCapacityMin.Text = String.Format("{0:0.00}", Plastic.Physical.Capacity.Minimum);
             this.textBoxPhysicalCapacityMax.Text = String.Format("{0:0.00}", Plastic.Physical.Capacity.Maximum);
-            this.textBoxPhysicalCapacityMin.Visible = (bool)true;
-            this.textBoxPhysicalCapacityMax.Visible = (bool)true;
-            this.labelPhysicalCapacityTo.Visible = (bool)true;
-            this.labelPhysicalCapacity.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxPhysicalCapacityMin.Visible = true;
+            this.textBoxPhysicalCapacityMax.Visible = true;
+            this.labelPhysicalCapacityTo.Visible = true;
+            this.labelPhysicalCapacity.Visible = false;
+            ChangeMade = true;
         }
         private void labelPhysicalDifraction_Click(object sender, System.EventArgs e)
         // 屈折率
         {
             this.textBoxPhysicalDifractionMin.Text = String.Format("{0:0.00}", Plastic.Physical.Difraction.Minimum);
             this.textBoxPhysicalDifractionMax.Text = String.Format("{0:0.00}", Plastic.Physical.Difraction.Maximum);
-            this.textBoxPhysicalDifractionMin.Visible = (bool)true;
-            this.textBoxPhysicalDifractionMax.Visible = (bool)true;
-            this.labelPhysicalDifractionTo.Visible = (bool)true;
-            this.labelPhysicalDifraction.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxPhysicalDifractionMin.Visible = true;
+            this.textBoxPhysicalDifractionMax.Visible = true;
+            this.labelPhysicalDifractionTo.Visible = true;
+            this.labelPhysicalDifraction.Visible = false;
+            ChangeMade = true;
         }
         private void labelPhysicalAbsorbance_Click(object sender, System.EventArgs e)
         // 吸水性
         {
             this.textBoxPhysicalAbsorbanceMin.Text = String.Format("{0:0.00}", Plastic.Physical.Absorbance.Minimum);
             this.textBoxPhysicalAbsorbanceMax.Text = String.Format("{0:0.00}", Plastic.Physical.Absorbance.Maximum);
-            this.textBoxPhysicalAbsorbanceMin.Visible = (bool)true;
-            this.textBoxPhysicalAbsorbanceMax.Visible = (bool)true;
-            this.labelPhysicalAbsorbanceTo.Visible = (bool)true;
-            this.labelPhysicalAbsorbance.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxPhysicalAbsorbanceMin.Visible = true;
+            this.textBoxPhysicalAbsorbanceMax.Visible = true;
+            this.labelPhysicalAbsorbanceTo.Visible = true;
+            this.labelPhysicalAbsorbance.Visible = false;
+            ChangeMade = true;
         }
         private void labelMechanicalTension_Click(object sender, System.EventArgs e)
         // 引張り応力
         {
             this.textBoxMechanicalTensionMin.Text = String.Format("{0:0.00}", Plastic.Mechanical.Tention.Minimum);
             this.textBoxMechanicalTensionMax.Text = String.Format("{0:0.00}", Plastic.Mechanical.Tention.Maximum);
-            this.textBoxMechanicalTensionMin.Visible = (bool)true;
-            this.textBoxMechanicalTensionMax.Visible = (bool)true;
-            this.labelMechanicalTensionTo.Visible = (bool)true;
-            this.labelMechanicalTension.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMechanicalTensionMin.Visible = true;
+            this.textBoxMechanicalTensionMax.Visible = true;
+            this.labelMechanicalTensionTo.Visible = true;
+            this.labelMechanicalTension.Visible = false;
+            ChangeMade = true;
         }
         private void labelMechanicalExpansion_Click(object sender, System.EventArgs e)
         // 引張り伸度
         {
             this.textBoxMechanicalExpansionMin.Text = String.Format("{0:0.00}", Plastic.Mechanical.Expansion.Minimum);
             this.textBoxMechanicalExpansionMax.Text = String.Format("{0:0.00}", Plastic.Mechanical.Expansion.Maximum);
-            this.textBoxMechanicalExpansionMin.Visible = (bool)true;
-            this.textBoxMechanicalExpansionMax.Visible = (bool)true;
-            this.labelMechanicalExpansionTo.Visible = (bool)true;
-            this.labelMechanicalExpansion.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMechanicalExpansionMin.Visible = true;
+            this.textBoxMechanicalExpansionMax.Visible = true;
+            this.labelMechanicalExpansionTo.Visible = true;
+            this.labelMechanicalExpansion.Visible = false;
+            ChangeMade = true;
         }
         private void labelMechanicalElasiticy_Click(object sender, System.EventArgs e)
         // 引張り弾性率
         {
             this.textBoxMechanicalElasiticyMin.Text = String.Format("{0:0.00}", Plastic.Mechanical.Elasticity.Minimum);
             this.textBoxMechanicalElasiticyMax.Text = String.Format("{0:0.00}", Plastic.Mechanical.Elasticity.Maximum);
-            this.textBoxMechanicalElasiticyMin.Visible = (bool)true;
-            this.textBoxMechanicalElasiticyMax.Visible = (bool)true;
-            this.labelMechanicalElasiticyTo.Visible = (bool)true;
-            this.labelMechanicalElasiticy.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMechanicalElasiticyMin.Visible = true;
+            this.textBoxMechanicalElasiticyMax.Visible = true;
+            this.labelMechanicalElasiticyTo.Visible = true;
+            this.labelMechanicalElasiticy.Visible = false;
+            ChangeMade = true;
         }
         private void labelMechanicalCompression_Click(object sender, System.EventArgs e)
         // 圧縮応力
         {
             this.textBoxMechanicalCompressionMin.Text = String.Format("{0:0.00}", Plastic.Mechanical.Compression.Minimum);
             this.textBoxMechanicalCompressionMax.Text = String.Format("{0:0.00}", Plastic.Mechanical.Compression.Maximum);
-            this.textBoxMechanicalCompressionMin.Visible = (bool)true;
-            this.textBoxMechanicalCompressionMax.Visible = (bool)true;
-            this.labelMechanicalCompressionTo.Visible = (bool)true;
-            this.labelMechanicalCompression.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMechanicalCompressionMin.Visible = true;
+            this.textBoxMechanicalCompressionMax.Visible = true;
+            this.labelMechanicalCompressionTo.Visible = true;
+            this.labelMechanicalCompression.Visible = false;
+            ChangeMade = true;
         }
         private void labelMechanicalBending_Click(object sender, System.EventArgs e)
         // 曲げ特性
         {
             this.textBoxMechanicalBendingMin.Text = String.Format("{0:0.00}", Plastic.Mechanical.Bending.Minimum);
             this.textBoxMechanicalBendingMax.Text = String.Format("{0:0.00}", Plastic.Mechanical.Bending.Maximum);
-            this.textBoxMechanicalBendingMin.Visible = (bool)true;
-            this.textBoxMechanicalBendingMax.Visible = (bool)true;
-            this.labelMechanicalBendingTo.Visible = (bool)true;
-            this.labelMechanicalBending.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMechanicalBendingMin.Visible = true;
+            this.textBoxMechanicalBendingMax.Visible = true;
+            this.labelMechanicalBendingTo.Visible = true;
+            this.labelMechanicalBending.Visible = false;
+            ChangeMade = true;
         }
         private void labelMechanicalIzot_Click(object sender, System.EventArgs e)
         // アイゾット衝撃強さ
         {
             this.textBoxMechanicalIzotMin.Text = String.Format("{0:0.00}", Plastic.Mechanical.Izot.Minimum);
             this.textBoxMechanicalIzotMax.Text = String.Format("{0:0.00}", Plastic.Mechanical.Izot.Maximum);
-            this.textBoxMechanicalIzotMin.Visible = (bool)true;
-            this.textBoxMechanicalIzotMax.Visible = (bool)true;
-            this.labelMechanicalIzotTo.Visible = (bool)true;
-            this.labelMechanicalIzot.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMechanicalIzotMin.Visible = true;
+            this.textBoxMechanicalIzotMax.Visible = true;
+            this.labelMechanicalIzotTo.Visible = true;
+            this.labelMechanicalIzot.Visible = false;
+            ChangeMade = true;
         }
         private void labelMechanicalHardness_Click(object sender, System.EventArgs e)
         // 硬度
         {
             this.textBoxMechanicalHardnessMin.Text = String.Format("{0:0.00}", Plastic.Mechanical.Hardness.Minimum);
             this.textBoxMechanicalHardnessMax.Text = String.Format("{0:0.00}", Plastic.Mechanical.Hardness.Maximum);
-            this.textBoxMechanicalHardnessMin.Visible = (bool)true;
-            this.textBoxMechanicalHardnessMax.Visible = (bool)true;
-            this.labelMechanicalHardnessTo.Visible = (bool)true;
-            this.labelMechanicalHardness.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxMechanicalHardnessMin.Visible = true;
+            this.textBoxMechanicalHardnessMax.Visible = true;
+            this.labelMechanicalHardnessTo.Visible = true;
+            this.labelMechanicalHardness.Visible = false;
+            ChangeMade = true;
         }
         private void labelThermoConductivity_Click(object sender, System.EventArgs e)
         // 熱伝導率
         {
             this.textBoxThermoConductivityMin.Text = String.Format("{0:0.00}", Plastic.Thermo.Conductivity.Minimum);
             this.textBoxThermoConductivityMax.Text = String.Format("{0:0.00}", Plastic.Thermo.Conductivity.Maximum);
-            this.textBoxThermoConductivityMin.Visible = (bool)true;
-            this.textBoxThermoConductivityMax.Visible = (bool)true;
-            this.labelThermoConductivityTo.Visible = (bool)true;
-            this.labelThermoConductivity.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxThermoConductivityMin.Visible = true;
+            this.textBoxThermoConductivityMax.Visible = true;
+            this.labelThermoConductivityTo.Visible = true;
+            this.labelThermoConductivity.Visible = false;
+            ChangeMade = true;
         }
         private void labelThermoSpecificHeat_Click(object sender, System.EventArgs e)
         // 比熱
         {
             this.textBoxThermoSpecificHeatMin.Text = String.Format("{0:0.00}", Plastic.Thermo.SpecificHeat.Minimum);
             this.textBoxThermoSpecificHeatMax.Text = String.Format("{0:0.00}", Plastic.Thermo.SpecificHeat.Maximum);
-            this.textBoxThermoSpecificHeatMin.Visible = (bool)true;
-            this.textBoxThermoSpecificHeatMax.Visible = (bool)true;
-            this.labelThermoSpecificHeatTo.Visible = (bool)true;
-            this.labelThermoSpecificHeat.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxThermoSpecificHeatMin.Visible = true;
+            this.textBoxThermoSpecificHeatMax.Visible = true;
+            this.labelThermoSpecificHeatTo.Visible = true;
+            this.labelThermoSpecificHeat.Visible = false;
+            ChangeMade = true;
         }
         private void labelThermoExpansion_Click(object sender, System.EventArgs e)
         // 熱膨張係数
         {
             this.textBoxThermoExpansionMin.Text = String.Format("{0:0.00}", Plastic.Thermo.Expansion.Minimum);
             this.textBoxThermoExpansionMax.Text = String.Format("{0:0.00}", Plastic.Thermo.Expansion.Maximum);
-            this.textBoxThermoExpansionMin.Visible = (bool)true;
-            this.textBoxThermoExpansionMax.Visible = (bool)true;
-            this.labelThermoExpansionTo.Visible = (bool)true;
-            this.labelThermoExpansion.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxThermoExpansionMin.Visible = true;
+            this.textBoxThermoExpansionMax.Visible = true;
+            this.labelThermoExpansionTo.Visible = true;
+            this.labelThermoExpansion.Visible = false;
+            ChangeMade = true;
         }
         private void labelThermoHighestTemp_Click(object sender, System.EventArgs e)
         // 連続使用温度
         {
             this.textBoxThermoHighestTempMin.Text = String.Format("{0:0.00}", Plastic.Thermo.HighestTemp.Minimum);
             this.textBoxThermoHighestTempMax.Text = String.Format("{0:0.00}", Plastic.Thermo.HighestTemp.Maximum);
-            this.textBoxThermoHighestTempMin.Visible = (bool)true;
-            this.textBoxThermoHighestTempMax.Visible = (bool)true;
-            this.labelThermoHighestTempTo.Visible = (bool)true;
-            this.labelThermoHighestTemp.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxThermoHighestTempMin.Visible = true;
+            this.textBoxThermoHighestTempMax.Visible = true;
+            this.labelThermoHighestTempTo.Visible = true;
+            this.labelThermoHighestTemp.Visible = false;
+            ChangeMade = true;
         }
         private void labelThermoDeformTemp_Click(object sender, System.EventArgs e)
         // 荷重たわみ温度
         {
             this.textBoxThermoDeformTempMin.Text = String.Format("{0:0.00}", Plastic.Thermo.DeformTemp.Minimum);
             this.textBoxThermoDeformTempMax.Text = String.Format("{0:0.00}", Plastic.Thermo.DeformTemp.Maximum);
-            this.textBoxThermoDeformTempMin.Visible = (bool)true;
-            this.textBoxThermoDeformTempMax.Visible = (bool)true;
-            this.labelThermoDeformTempTo.Visible = (bool)true;
-            this.labelThermoDeformTemp.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxThermoDeformTempMin.Visible = true;
+            this.textBoxThermoDeformTempMax.Visible = true;
+            this.labelThermoDeformTempTo.Visible = true;
+            this.labelThermoDeformTemp.Visible = false;
+            ChangeMade = true;
         }
         private void labelElectricResistance_Click(object sender, System.EventArgs e)
         // 表面固有抵抗
@@ -473,63 +473,63 @@ namespace GaldeLia
             // many orders of magnitude, e.g. 1.5×10^13 gives "1.5E+013".
             this.textBoxElectricResistanceMin.Text = String.Format("{0:E1}", Plastic.Electric.Registance.Minimum);
             this.textBoxElectricResistanceMax.Text = String.Format("{0:E1}", Plastic.Electric.Registance.Maximum);
-            this.textBoxElectricResistanceMin.Visible = (bool)true;
-            this.textBoxElectricResistanceMax.Visible = (bool)true;
-            this.labelElectricResistanceTo.Visible = (bool)true;
-            this.labelElectricResistance.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxElectricResistanceMin.Visible = true;
+            this.textBoxElectricResistanceMax.Visible = true;
+            this.labelElectricResistanceTo.Visible = true;
+            this.labelElectricResistance.Visible = false;
+            ChangeMade = true;
         }
         private void labelElectricIsolationShort_Click(object sender, System.EventArgs e)
         // 短時間絶縁破壊の強さ
         {
             this.textBoxElectricIsolationShortMin.Text = String.Format("{0:0.00}", Plastic.Electric.IsolationShort.Minimum);
             this.textBoxElectricIsolationShortMax.Text = String.Format("{0:0.00}", Plastic.Electric.IsolationShort.Maximum);
-            this.textBoxElectricIsolationShortMin.Visible = (bool)true;
-            this.textBoxElectricIsolationShortMax.Visible = (bool)true;
-            this.labelElectricIsolationShortTo.Visible = (bool)true;
-            this.labelElectricIsolationShort.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxElectricIsolationShortMin.Visible = true;
+            this.textBoxElectricIsolationShortMax.Visible = true;
+            this.labelElectricIsolationShortTo.Visible = true;
+            this.labelElectricIsolationShort.Visible = false;
+            ChangeMade = true;
         }
         private void labelElectricIsolationStep_Click(object sender, System.EventArgs e)
         // ステップ絶縁破壊の強さ
         {
             this.textBoxElectricIsolationStepMin.Text = String.Format("{0:0.00}", Plastic.Electric.IsolationStep.Minimum);
             this.textBoxElectricIsolationStepMax.Text = String.Format("{0:0.00}", Plastic.Electric.IsolationStep.Maximum);
-            this.textBoxElectricIsolationStepMin.Visible = (bool)true;
-            this.textBoxElectricIsolationStepMax.Visible = (bool)true;
-            this.labelElectricIsolationStepTo.Visible = (bool)true;
-            this.labelElectricIsolationStep.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxElectricIsolationStepMin.Visible = true;
+            this.textBoxElectricIsolationStepMax.Visible = true;
+            this.labelElectricIsolationStepTo.Visible = true;
+            this.labelElectricIsolationStep.Visible = false;
+            ChangeMade = true;
         }
         private void labelElectricDiaElectric_Click(object sender, System.EventArgs e)
         // 誘電率
         {
             this.textBoxElectricDiaElectricMin.Text = String.Format("{0:0.00}", Plastic.Electric.DiaElectric.Minimum);
             this.textBoxElectricDiaElectricMax.Text = String.Format("{0:0.00}", Plastic.Electric.DiaElectric.Maximum);
-            this.textBoxElectricDiaElectricMin.Visible = (bool)true;
-            this.textBoxElectricDiaElectricMax.Visible = (bool)true;
-            this.labelElectricDiaElectricTo.Visible = (bool)true;
-            this.labelElectricDiaElectric.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxElectricDiaElectricMin.Visible = true;
+            this.textBoxElectricDiaElectricMax.Visible = true;
+            this.labelElectricDiaElectricTo.Visible = true;
+            this.labelElectricDiaElectric.Visible = false;
+            ChangeMade = true;
         }
         private void labelElectricAgainstArc_Click(object sender, System.EventArgs e)
         // 耐アーク性
         {
             this.textBoxElectricAgainstArcMin.Text = String.Format("{0:0.00}", Plastic.Electric.AgainstArc.Minimum);
             this.textBoxElectricAgainstArcMax.Text = String.Format("{0:0.00}", Plastic.Electric.AgainstArc.Maximum);
-            this.textBoxElectricAgainstArcMin.Visible = (bool)true;
-            this.textBoxElectricAgainstArcMax.Visible = (bool)true;
-            this.labelElectricAgainstArcTo.Visible = (bool)true;
-            this.labelElectricAgainstArc.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.textBoxElectricAgainstArcMin.Visible = true;
+            this.textBoxElectricAgainstArcMax.Visible = true;
+            this.labelElectricAgainstArcTo.Visible = true;
+            this.labelElectricAgainstArc.Visible = false;
+            ChangeMade = true;
         }
         private void labelOthersDisColor_Click(object sender, System.EventArgs e)
         // 着色
         {
             this.comboBoxOthersDisColor.Text = BaseData.EnumName_Grade(Plastic.Other.DisColor);
-            this.comboBoxOthersDisColor.Visible = (bool)true;
-            this.labelOthersDisColor.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxOthersDisColor.Visible = true;
+            this.labelOthersDisColor.Visible = false;
+            ChangeMade = true;
         }
         private void comboBoxOthersDisColor_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
@@ -541,9 +541,9 @@ namespace GaldeLia
         // リサイクル
         {
             this.comboBoxOthersManufactuable.Text = BaseData.EnumName_Grade(Plastic.Other.Manufactualable);
-            this.comboBoxOthersManufactuable.Visible = (bool)true;
-            this.labelOtherManufactuable.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxOthersManufactuable.Visible = true;
+            this.labelOtherManufactuable.Visible = false;
+            ChangeMade = true;
         }
         private void comboBoxOthersManufactuable_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
@@ -553,9 +553,9 @@ namespace GaldeLia
         // 薬品抵抗弱酸
         {
             this.comboBoxChemicalWeakAcid.Text = BaseData.EnumName_Grade(Plastic.Chemical.WeakAcid);
-            this.comboBoxChemicalWeakAcid.Visible = (bool)true;
-            this.labelChemicalWeakAcid.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxChemicalWeakAcid.Visible = true;
+            this.labelChemicalWeakAcid.Visible = false;
+            ChangeMade = true;
         }
         private void comboBoxChemicalWeakAcid_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
@@ -565,9 +565,9 @@ namespace GaldeLia
         // 薬品抵抗強酸
         {
             this.comboBoxChemicalStrongAcid.Text = BaseData.EnumName_Grade(Plastic.Chemical.StrongAcid);
-            this.comboBoxChemicalStrongAcid.Visible = (bool)true;
-            this.labelChemicalStrongAcid.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxChemicalStrongAcid.Visible = true;
+            this.labelChemicalStrongAcid.Visible = false;
+            ChangeMade = true;
         }
         private void comboBoxChemicalStrongAcid_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
@@ -578,9 +578,9 @@ namespace GaldeLia
         // 薬品抵抗弱アルカリ
         {
             this.comboBoxChemicalWeakAlcaline.Text = BaseData.EnumName_Grade(Plastic.Chemical.WeakAlcaline);
-            this.comboBoxChemicalWeakAlcaline.Visible = (bool)true;
-            this.labelChemicalWeakAlcaline.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxChemicalWeakAlcaline.Visible = true;
+            this.labelChemicalWeakAlcaline.Visible = false;
+            ChangeMade = true;
         }
 
         private void comboBoxChemicalWeakAlcaline_SelectionChangeCommitted(object sender, System.EventArgs e)
@@ -591,9 +591,9 @@ namespace GaldeLia
         // 薬品抵抗弱強アルカリ
         {
             this.comboBoxChemicalStrongAlcaline.Text = BaseData.EnumName_Grade(Plastic.Chemical.StrongAlcaline);
-            this.comboBoxChemicalStrongAlcaline.Visible = (bool)true;
-            this.labelChemicalStrongAlcaline.Visible = (bool)false;
-            ChangeMade = (bool)true;
+            this.comboBoxChemicalStrongAlcaline.Visible = true;
+            this.labelChemicalStrongAlcaline.Visible = false;
+            ChangeMade = true;
         }
 
         private void comboBoxChemicalStrongAlcaline_SelectionChangeCommitted(object sender, System.EventArgs e)
@@ -657,7 +657,7 @@ namespace GaldeLia
             this.panelPlastic00.BackColor = ELRINIA_M5Parameter.ColorOnColor;
             // Picking a stored material counts as a change, so Accept will offer to save it and,
             // in remote mode, assign it.
-            ChangeMade = (bool)true;
+            ChangeMade = true;
         }
         private void panelPlastic00_DoubleClick(object sender, System.EventArgs e)
         {
