@@ -679,9 +679,9 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 74;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+17;
+            Set.Electric.Registance.Minimum = 1e+17;
             // Maximum -1 makes the resistivity display as a one-sided value from Minimum.
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 16.7f;
             Set.Electric.IsolationShort.Maximum = 51.1f;
             Set.Electric.IsolationStep.Minimum = 14.7f;
@@ -800,8 +800,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = -1;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+12;
-            Set.Electric.Registance.Maximum = (double)1e+16;
+            Set.Electric.Registance.Minimum = 1e+12;
+            Set.Electric.Registance.Maximum = 1e+16;
             Set.Electric.IsolationShort.Minimum = 11.8f;
             Set.Electric.IsolationShort.Maximum = 39.3f;
             Set.Electric.IsolationStep.Minimum = 10.8f;
@@ -917,8 +917,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 66;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+14;
-            Set.Electric.Registance.Maximum = (double)1e+16;
+            Set.Electric.Registance.Minimum = 1e+14;
+            Set.Electric.Registance.Maximum = 1e+16;
             Set.Electric.IsolationShort.Minimum = 15.7f;
             Set.Electric.IsolationShort.Maximum = 23.6f;
             Set.Electric.IsolationStep.Minimum = 15.7f;
@@ -1036,8 +1036,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = -1;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)-1;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = -1;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = -1;
             Set.Electric.IsolationShort.Maximum = -1;
             Set.Electric.IsolationStep.Minimum = -1;
@@ -1157,7 +1157,7 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = -1;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+16;
+            Set.Electric.Registance.Minimum = 1e+16;
             Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 19.7f;
             Set.Electric.IsolationShort.Maximum = 27.5f;
@@ -1276,8 +1276,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 104;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+16;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1e+16;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 15.7f;
             Set.Electric.IsolationShort.Maximum = 19.7f;
             Set.Electric.IsolationStep.Minimum = 11.8f;
@@ -1397,8 +1397,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 107;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+16;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1e+16;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 12.21f;
             Set.Electric.IsolationShort.Maximum = 16.1f;
             Set.Electric.IsolationStep.Minimum = 12.21f;
@@ -1519,8 +1519,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 54;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+16;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1e+16;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 17.7f;
             Set.Electric.IsolationShort.Maximum = 19.7f;
             Set.Electric.IsolationStep.Minimum = 17.3f;
@@ -1640,8 +1640,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 49;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+16;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1e+16;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 19.7f;
             Set.Electric.IsolationShort.Maximum = 27.5f;
             Set.Electric.IsolationStep.Minimum = 19.7f;
@@ -1760,8 +1760,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 40;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+16;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1e+16;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 18.1f;
             Set.Electric.IsolationShort.Maximum = 27.5f;
             Set.Electric.IsolationStep.Minimum = 16.5f;
@@ -1877,8 +1877,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = -1;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1.5e+16;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1.5e+16;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 17.7f;
             Set.Electric.IsolationShort.Maximum = 21.6f;
             Set.Electric.IsolationStep.Minimum = -1;
@@ -1998,8 +1998,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 60;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+16;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1e+16;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 19.7f;
             Set.Electric.IsolationShort.Maximum = 26f;
             Set.Electric.IsolationStep.Minimum = 25.6f;
@@ -2112,8 +2112,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 124;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+15;
-            Set.Electric.Registance.Maximum = (double)1e+15;
+            Set.Electric.Registance.Minimum = 1e+15;
+            Set.Electric.Registance.Maximum = 1e+15;
             Set.Electric.IsolationShort.Minimum = 18.3f;
             Set.Electric.IsolationShort.Maximum = 18.3f;
             Set.Electric.IsolationStep.Minimum = 15.7f;
@@ -2225,8 +2225,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 110;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+14;
-            Set.Electric.Registance.Maximum = (double)1e+14;
+            Set.Electric.Registance.Minimum = 1e+14;
+            Set.Electric.Registance.Maximum = 1e+14;
             Set.Electric.IsolationShort.Minimum = 18.3f;
             Set.Electric.IsolationShort.Maximum = 18.3f;
             Set.Electric.IsolationStep.Minimum = 15.7f;
@@ -2342,8 +2342,8 @@ BaseData.Max_ProductName)]
             Set.Thermo.DeformTemp.Maximum = 104;
 
             //電気特性
-            Set.Electric.Registance.Minimum = (double)1e+15;
-            Set.Electric.Registance.Maximum = (double)-1;
+            Set.Electric.Registance.Minimum = 1e+15;
+            Set.Electric.Registance.Maximum = -1;
             Set.Electric.IsolationShort.Minimum = 17.7f;
             Set.Electric.IsolationShort.Maximum = 21.6f;
             Set.Electric.IsolationStep.Minimum = 13.8f;
