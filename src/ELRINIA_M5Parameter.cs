@@ -523,7 +523,7 @@ namespace GaldeLia
             {
                 Remote[i] = new Remote_Type();
                 Remote[i] = Init_SingleRemote();
-                GraphPosMaxX[i] = 2048;
+                GraphPosMaxX[i] = ELRINIA_M5Constant.MAX_MEASURED;
             }
         }
 
@@ -560,16 +560,16 @@ namespace GaldeLia
         {
             Data_Type D;
 
-            D.MeasuredTime = new DateTime[2048];
-            D.MeasuredStatus = new byte[ 2048 ];
-            D.MeasuredData1 = new Int16[ 2048 ];
-            D.MeasuredData2 = new Int16[ 2048 ];
-            D.MeasuredData3 = new Int16[ 2048 ];
-            D.CalculatedData1 = new double[2048];
-            D.CalculatedData2 = new double[2048];
-            D.CalculatedData3 = new double[2048];
+            D.MeasuredTime = new DateTime[ELRINIA_M5Constant.MAX_MEASURED];
+            D.MeasuredStatus = new byte[ELRINIA_M5Constant.MAX_MEASURED];
+            D.MeasuredData1 = new Int16[ELRINIA_M5Constant.MAX_MEASURED];
+            D.MeasuredData2 = new Int16[ELRINIA_M5Constant.MAX_MEASURED];
+            D.MeasuredData3 = new Int16[ELRINIA_M5Constant.MAX_MEASURED];
+            D.CalculatedData1 = new double[ELRINIA_M5Constant.MAX_MEASURED];
+            D.CalculatedData2 = new double[ELRINIA_M5Constant.MAX_MEASURED];
+            D.CalculatedData3 = new double[ELRINIA_M5Constant.MAX_MEASURED];
             // New arrays already hold zeros, so this loop does not change any value.
-            for ( int i = 0; i < 2048; i++ )
+            for ( int i = 0; i < ELRINIA_M5Constant.MAX_MEASURED; i++ )
             {
                 D.MeasuredStatus[i] = 0;
                 D.MeasuredData1[i] = 0;

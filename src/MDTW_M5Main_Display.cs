@@ -441,7 +441,7 @@ namespace GaldeLia
             // Adds the sample interval 2048 times to a zero DateTime, so the result is the span
             // the graph covers. Interval is read as milliseconds. For example, 1000 ms gives 2048
             // s, which is 34 min 8 s. A negative total would go below DateTime.MinValue and throw.
-            for (int ci = 0; ci < 2048; ci++)
+            for (int ci = 0; ci < MDTW_M5Constant.MAX_MEASURED; ci++)
             {
                 time = time.AddMilliseconds(MDTW_M5Parameter.Remote[7].Interval);
             }

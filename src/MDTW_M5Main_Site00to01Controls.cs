@@ -91,7 +91,7 @@ namespace GaldeLia
             // Example: an Interval of 1000 gives 2048 s, that is 34 min 8 s, shown as "所要時間：34分".
             // An Interval of 60000 gives 2048 min, that is 1 day 10 h 8 min, shown as
             // "所要時間：1日10時間8分".
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < ELRINIA_M5Constant.MAX_MEASURED; i++)
             {
                 // Adding one step at a time rounds each step to whole milliseconds before summing.
                 // A negative Interval would move below DateTime.MinValue, and AddMilliseconds then
@@ -377,7 +377,7 @@ namespace GaldeLia
             // The span equals 2048 samples times the Interval of unit 1. See Set_Beetle00 for
             // worked values.
             DateTime GraphTime = new DateTime();
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < ELRINIA_M5Constant.MAX_MEASURED; i++)
             {
                 GraphTime = GraphTime.AddMilliseconds(ELRINIA_M5Parameter.Remote[1].Interval);
             }

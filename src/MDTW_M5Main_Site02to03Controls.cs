@@ -327,7 +327,7 @@ namespace GaldeLia
             // cover. For example, an Interval of 1000 gives 2048 s, which is 34 min 8 s, and an
             // Interval of 5000 gives 10240 s, which is 2 h 50 min 40 s. A negative Interval
             // throws, because the value would go below the earliest date DateTime allows.
-            for (int i = 0; i < 2048; i++) { dt = dt.AddMilliseconds(ELRINIA_M5Parameter.Remote[2].Interval); }
+            for (int i = 0; i < ELRINIA_M5Constant.MAX_MEASURED; i++) { dt = dt.AddMilliseconds(ELRINIA_M5Parameter.Remote[2].Interval); }
             string s = "所要時間：";
             // Day starts at 1, so one day is subtracted to get whole elapsed days. For example,
             // Day 6 means 5 full days. Month is never read, so a span of a month or more wraps

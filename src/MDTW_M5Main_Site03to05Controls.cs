@@ -109,7 +109,7 @@ namespace GaldeLia
         // has passed, and Hour and Minute hold the elapsed time within the day.
         dd = new System.DateTime();
         // The span is Interval milliseconds added 2048 times, one step per graph sample.
-        for (int I = 0; I< 2048; I++)
+        for (int I = 0; I< MDTW_M5Constant.MAX_MEASURED; I++)
         {
                 // AddMilliseconds throws ArgumentOutOfRangeException if the total would go below
                 // DateTime.MinValue, so a negative Interval stops this method.
@@ -505,7 +505,7 @@ namespace GaldeLia
         // Starts at day 1, midnight. See Set_Beetle03 for how the 2048 steps turn into days, hours
         // and minutes.
         dd = new System.DateTime();
-        for (int I = 0; I< 2048; I++)
+        for (int I = 0; I< MDTW_M5Constant.MAX_MEASURED; I++)
         {
                 dd = dd.AddMilliseconds(MDTW_M5Parameter.Remote[4].Interval);
         }

@@ -403,7 +403,7 @@ namespace GaldeLia
             // example, an Interval of 1000 gives 2048 s, which is 34 min 8 s and shows as
             // "所要時間：34分". A negative Interval would make AddMilliseconds throw
             // ArgumentOutOfRangeException, because the date would fall before year 1.
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < MDTW_M5Constant.MAX_MEASURED; i++)
             {
                 dt = dt.AddMilliseconds(MDTW_M5Parameter.Remote[5].Interval);
             }
@@ -1056,7 +1056,7 @@ namespace GaldeLia
             // This is the total time for 2048 samples at Interval ms each, counted from DateTime's
             // zero value. For example, an Interval of 500 gives 1024 s and shows as "17分", with
             // the 4 seconds dropped.
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < MDTW_M5Constant.MAX_MEASURED; i++)
             {
                 dt = dt.AddMilliseconds(MDTW_M5Parameter.Remote[6].Interval);
             }
