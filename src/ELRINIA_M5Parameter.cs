@@ -723,8 +723,8 @@ namespace GaldeLia
         }
         /// <summary>
         /// Packs in the reverse byte order of GetType_BeetleMode: byte 0 holds Mode and Sensor3,
-        /// byte 1 Sensor2 and Sensor1, so a round trip through both does not return the same
-        /// values.
+        /// byte 1 Sensor2 and Sensor1. Write_UserTagSensor stores them at register bytes 14 and 15,
+        /// and the readers pass byte 15 first, so the values come back through the unit unchanged.
         /// </summary>
         public static byte[] SetByte_BeetleMode(BeetleMode_Type BeetleMode)
         {
