@@ -648,19 +648,19 @@ namespace GaldeLia
         private void panelBeetle00_MouseClick(object sender, MouseEventArgs e)
         {
             if (MDTW_M5Parameter.MainDisplay[0] == MDTW_M5Constant.MainDisplay_Type.Graph){
-                // The click limit is the current position of the displayed sensor. A DispSensor
+                // The click limit is the LastDisplayed count of the displayed sensor. A DispSensor
                 // value outside 0 to 2 leaves it at sensor 1's LastDisplayed.
                 int pos = MDTW_M5Parameter.Remote[0].ScanControl1.LastDisplayed;
                 switch (MDTW_M5Parameter.Remote[0].DispSensor)
                 {
                     case 0:
-                        pos = MDTW_M5Parameter.Remote[0].ScanControl1.CurrentPosition;
+                        pos = MDTW_M5Parameter.Remote[0].ScanControl1.LastDisplayed;
                         break;
                     case 1:
-                        pos = MDTW_M5Parameter.Remote[0].ScanControl2.CurrentPosition;
+                        pos = MDTW_M5Parameter.Remote[0].ScanControl2.LastDisplayed;
                         break;
                     case 2:
-                        pos = MDTW_M5Parameter.Remote[0].ScanControl3.CurrentPosition;
+                        pos = MDTW_M5Parameter.Remote[0].ScanControl3.LastDisplayed;
                         break;
                 }
                 // Converts the pixel column back to a sample index. For example, with Coef_LX of

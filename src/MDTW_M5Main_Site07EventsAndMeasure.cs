@@ -730,7 +730,7 @@ namespace GaldeLia
                 OnOff_Buttons(true);
 
                 toolStripStatusLabelComment.Text = "測定が完了しました";
-                toolStripMenuItemMeasure.Text = "測定開始";
+                toolStripContexItemMeasure.Text = "測定開始";
 
                 // FirstTime is cleared, so the next start offers the new-or-continue choice.
                 FirstTime = false;

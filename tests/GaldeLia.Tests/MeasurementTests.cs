@@ -116,6 +116,19 @@ namespace GaldeLia.Tests
 			}
 		}
 
+		// グラフ表示の第１測定場所：まだ描いていない位置のクリックは測定値外で、Clicked_Position は変わらない
+		[Fact]
+		public void GraphClick_PastTheDrawnSamples_IsOutsideTheData()
+		{
+			using (MDTW_M5Main form = new MDTW_M5Main())
+			{
+				ELRINIA_M5Parameter.MainDisplay[0] = ELRINIA_M5Constant.MainDisplay_Type.Graph;
+				Call(form, "panelBeetle00_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+				int[] clicked = (int[])typeof(MDTW_M5Main).GetField("Clicked_Position", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+				Assert.Equal(0, clicked[0]);
+			}
+		}
+
 		// 読まれていないセンサーのブロックは満杯とみなさない：測定停止まで当日のファイルは書かれない
 		[Fact]
 		public void Measurement_WritesNoBlockForASensorThatWasNotRead()
