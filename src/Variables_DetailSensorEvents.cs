@@ -297,12 +297,12 @@ namespace GaldeLia
 
 
         /// <summary>
-        /// Clicking the label swaps it for the sensor 2 kind combo box.
+        /// The kind combo box opens showing the stored kind name for sensor 2.
         /// </summary>
         private void labelDetailSensor2_Click(object sender, EventArgs e)
         {
             comboBoxDetailSensor2.Visible = true;
-            labelDetailSensor2.Visible = false;
+            comboBoxDetailSensor2.Text = ELRINIA_M5Constant.EnumName_SensorKind(ELRINIA_M5Parameter.Remote[ELRINIA_M5Parameter.Selected_Remote].Sensor2.Kind);
         }
 
         private void labelDetailSensor2Info_Click(object sender, EventArgs e)

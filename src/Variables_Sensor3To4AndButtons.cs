@@ -67,6 +67,7 @@ namespace GaldeLia
 		labelSensor3SensorInfo.Text        = "センサー情報";
 		textBoxSensor3SensorInfo.Text      = Sensor[3].SensorInfo;
 		textBoxSensor3SensorInfo.Visible   = true;
+		Show_ChangeButton3(true);
 	}
 
 	/** <summary>センサー許容上限を表示</summary> */

@@ -585,8 +585,8 @@ namespace GaldeLia
             labelPhysicalDifraction.Text = "屈折率:" + BaseData.String_Range( this.Plastic.Physical.Difraction.Minimum, this.Plastic.Physical.Difraction.Maximum );
             labelPhysicalAbsorbance.Text = "吸水率" + BaseData.String_Range( this.Plastic.Physical.Absorbance.Minimum, this.Plastic.Physical.Absorbance.Maximum );
             labelMechanicalTension.Text = "引張強度:" + BaseData.String_Range( this.Plastic.Mechanical.Tention.Minimum, this.Plastic.Mechanical.Tention.Maximum );
-            labelMechanicalExpansion.Text = "圧縮強度:" + BaseData.String_Range( this.Plastic.Mechanical.Expansion.Minimum, this.Plastic.Mechanical.Expansion.Maximum );
-            labelMechanicalElasiticy.Text = "伸び率:" + BaseData.String_Range( this.Plastic.Mechanical.Elasticity.Minimum, this.Plastic.Mechanical.Elasticity.Maximum );
+            labelMechanicalExpansion.Text = "伸び率:" + BaseData.String_Range( this.Plastic.Mechanical.Expansion.Minimum, this.Plastic.Mechanical.Expansion.Maximum );
+            labelMechanicalElasiticy.Text = "引張弾性率:" + BaseData.String_Range( this.Plastic.Mechanical.Elasticity.Minimum, this.Plastic.Mechanical.Elasticity.Maximum );
             labelMechanicalCompression.Text = "圧縮強度:" + BaseData.String_Range( this.Plastic.Mechanical.Compression.Minimum, this.Plastic.Mechanical.Compression.Maximum );
             labelMechanicalBending.Text = "曲げ強度:" + BaseData.String_Range( this.Plastic.Mechanical.Bending.Minimum, this.Plastic.Mechanical.Bending.Maximum );
             labelMechanicalIzot.Text = "衝撃強度:" + BaseData.String_Range( this.Plastic.Mechanical.Izot.Minimum, this.Plastic.Mechanical.Izot.Maximum );
