@@ -1461,7 +1461,7 @@ namespace GaldeLia
 			this.labelADCHigh.Enabled=this.radioButtonAny2Points.Checked;
 			this.labelADCLow.Enabled=this.radioButtonAny2Points.Checked;
 			this.labelADCActual.Enabled=this.radioButtonAny2Points.Checked;
-			this.labelADCActual.Enabled=this.radioButtonAny2Points.Checked;
+			this.labelADCCalcul.Enabled=this.radioButtonAny2Points.Checked;
 			this.textBoxADCActualHigh.Enabled=this.radioButtonAny2Points.Checked;
 			this.textBoxADCActualLow.Enabled=this.radioButtonAny2Points.Checked;
 			this.textBoxADCCalculHigh.Enabled=this.radioButtonAny2Points.Checked;

@@ -1662,11 +1662,11 @@ namespace GaldeLia
             // panelRemote03
             // 
             this.panelRemote03.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelRemote03.Controls.Add(this.labelR6S3ScanTime);
+            this.panelRemote03.Controls.Add(this.labelR3S3ScanTime);
             this.panelRemote03.Controls.Add(this.labelRemote03Site);
-            this.panelRemote03.Controls.Add(this.labelR6S2ScanTime);
+            this.panelRemote03.Controls.Add(this.labelR3S2ScanTime);
             this.panelRemote03.Controls.Add(this.labelRemote03Name);
-            this.panelRemote03.Controls.Add(this.labelR6S1ScanTime);
+            this.panelRemote03.Controls.Add(this.labelR3S1ScanTime);
             this.panelRemote03.Controls.Add(this.checkBoxRemote03Sensor3);
             this.panelRemote03.Controls.Add(this.checkBoxRemote03Sensor2);
             this.panelRemote03.Controls.Add(this.checkBoxRemote03Sensor1);
@@ -1753,11 +1753,11 @@ namespace GaldeLia
             // panelRemote05
             // 
             this.panelRemote05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelRemote05.Controls.Add(this.labelR3S3ScanTime);
+            this.panelRemote05.Controls.Add(this.labelR5S3ScanTime);
             this.panelRemote05.Controls.Add(this.labelRemote05Site);
-            this.panelRemote05.Controls.Add(this.labelR3S2ScanTime);
+            this.panelRemote05.Controls.Add(this.labelR5S2ScanTime);
             this.panelRemote05.Controls.Add(this.labelRemote05Name);
-            this.panelRemote05.Controls.Add(this.labelR3S1ScanTime);
+            this.panelRemote05.Controls.Add(this.labelR5S1ScanTime);
             this.panelRemote05.Controls.Add(this.checkBoxRemote05Sensor3);
             this.panelRemote05.Controls.Add(this.checkBoxRemote05Sensor2);
             this.panelRemote05.Controls.Add(this.checkBoxRemote05Sensor1);
@@ -1945,11 +1945,11 @@ namespace GaldeLia
             // panelRemote06
             // 
             this.panelRemote06.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelRemote06.Controls.Add(this.labelR5S3ScanTime);
+            this.panelRemote06.Controls.Add(this.labelR6S3ScanTime);
             this.panelRemote06.Controls.Add(this.labelRemote06Site);
-            this.panelRemote06.Controls.Add(this.labelR5S2ScanTime);
+            this.panelRemote06.Controls.Add(this.labelR6S2ScanTime);
             this.panelRemote06.Controls.Add(this.labelRemote06Name);
-            this.panelRemote06.Controls.Add(this.labelR5S1ScanTime);
+            this.panelRemote06.Controls.Add(this.labelR6S1ScanTime);
             this.panelRemote06.Controls.Add(this.checkBoxRemote06Sensor3);
             this.panelRemote06.Controls.Add(this.checkBoxRemote06Sensor2);
             this.panelRemote06.Controls.Add(this.checkBoxRemote06Sensor1);
@@ -2036,11 +2036,11 @@ namespace GaldeLia
             // panelRemote04
             // 
             this.panelRemote04.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelRemote04.Controls.Add(this.labelR1S3ScanTime);
+            this.panelRemote04.Controls.Add(this.labelR4S3ScanTime);
             this.panelRemote04.Controls.Add(this.labelRemote04Site);
-            this.panelRemote04.Controls.Add(this.labelR1S2ScanTime);
+            this.panelRemote04.Controls.Add(this.labelR4S2ScanTime);
             this.panelRemote04.Controls.Add(this.labelRemote04Name);
-            this.panelRemote04.Controls.Add(this.labelR1S1ScanTime);
+            this.panelRemote04.Controls.Add(this.labelR4S1ScanTime);
             this.panelRemote04.Controls.Add(this.checkBoxRemote04Sensor3);
             this.panelRemote04.Controls.Add(this.checkBoxRemote04Sensor2);
             this.panelRemote04.Controls.Add(this.checkBoxRemote04Sensor1);
@@ -2127,11 +2127,11 @@ namespace GaldeLia
             // panelRemote02
             // 
             this.panelRemote02.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelRemote02.Controls.Add(this.labelR4S3ScanTime);
+            this.panelRemote02.Controls.Add(this.labelR2S3ScanTime);
             this.panelRemote02.Controls.Add(this.labelRemote02Site);
-            this.panelRemote02.Controls.Add(this.labelR4S2ScanTime);
+            this.panelRemote02.Controls.Add(this.labelR2S2ScanTime);
             this.panelRemote02.Controls.Add(this.labelRemote02Name);
-            this.panelRemote02.Controls.Add(this.labelR4S1ScanTime);
+            this.panelRemote02.Controls.Add(this.labelR2S1ScanTime);
             this.panelRemote02.Controls.Add(this.checkBoxRemote02Sensor3);
             this.panelRemote02.Controls.Add(this.checkBoxRemote02Sensor2);
             this.panelRemote02.Controls.Add(this.checkBoxRemote02Sensor1);
@@ -2218,11 +2218,11 @@ namespace GaldeLia
             // panelRemote01
             // 
             this.panelRemote01.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelRemote01.Controls.Add(this.labelR2S3ScanTime);
+            this.panelRemote01.Controls.Add(this.labelR1S3ScanTime);
             this.panelRemote01.Controls.Add(this.labelRemote01Site);
-            this.panelRemote01.Controls.Add(this.labelR2S2ScanTime);
+            this.panelRemote01.Controls.Add(this.labelR1S2ScanTime);
             this.panelRemote01.Controls.Add(this.labelRemote01Name);
-            this.panelRemote01.Controls.Add(this.labelR2S1ScanTime);
+            this.panelRemote01.Controls.Add(this.labelR1S1ScanTime);
             this.panelRemote01.Controls.Add(this.checkBoxRemote01Sensor3);
             this.panelRemote01.Controls.Add(this.checkBoxRemote01Sensor2);
             this.panelRemote01.Controls.Add(this.checkBoxRemote01Sensor1);

@@ -365,7 +365,7 @@ namespace GaldeLia
         {
             // Writing sends all 20 tags, including those not on the current page. Cancel writes
             // nothing.
-            if (MessageBox.Show("センサー情報の書き込み", "書き込みを実施して宜しいですか？", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
+            if (MessageBox.Show("書き込みを実施して宜しいですか？", "センサー情報の書き込み", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
                 for (int i = 0; i < 20; i++)
                 {

@@ -385,8 +385,8 @@ namespace GaldeLia
         }
         
         /// <summary>
-        /// Blank sensor used as the start of every sensor; its PermittedMax 10 is lower than its
-        /// PermittedMin 45, so callers must set real limits before any range check relies on them.
+        /// Blank sensor used as the start of every sensor; its permitted limits 10 to 45 lie inside
+        /// its display range 5 to 50.
         /// </summary>
         public static Sensor_Type  Init_SingleSensor()
         {
@@ -397,8 +397,8 @@ namespace GaldeLia
             Target.SensorInfo = "";
             Target.AbsoluteMax = 50;
             Target.AbsoluteMin = 5;
-            Target.PermittedMax = 10;
-            Target.PermittedMin = 45;
+            Target.PermittedMax = 45;
+            Target.PermittedMin = 10;
             Target.Percent = 50;
             Target.Displacement = 0;
             Target.Gain = 1;

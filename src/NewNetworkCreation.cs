@@ -359,9 +359,7 @@ namespace GaldeLia
 						}
 						else
 						{
-							// This text differs from the other seven slots, so a search for the
-							// shared string will not find this one.
-							labelBeetle06NetAddress.Text	= String.Format("測定子がありません");
+							labelBeetle06NetAddress.Text	= String.Format("測定子機がありません");
 							labelBeetle06Name.Text			= "";
 							labelBeetle06MAC.Text			= "";
 							labelBeetle06Sensor1.Text		= "";

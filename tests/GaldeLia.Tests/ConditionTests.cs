@@ -161,11 +161,12 @@ namespace GaldeLia.Tests
 			finally { Directory.SetCurrentDirectory(cwd); }
 		}
 
-		// スキャン設定：同一測定間隔は子機の間隔を、センサー毎は各センサーの間隔を 3 センサーの走査間隔にする
+		// スキャン設定：同一測定間隔は子機の間隔を、センサー毎は各センサーの間隔を 3 センサーの走査間隔にし、
+		// その子機の欄（panelRemote03）に表示する
 		[Theory]
-		[InlineData("radioButtonSameInterval", 60000, 60000)]
-		[InlineData("radioButtonDifferentInterval", 5000, 20000)]
-		public void IntervalMode_SetsTheScanIntervals(string radio, ulong sensor1, ulong sensor3)
+		[InlineData("radioButtonSameInterval", 60000, 60000, "測定間隔: 1分 0秒")]
+		[InlineData("radioButtonDifferentInterval", 5000, 20000, "測定間隔: 0分 5秒")]
+		public void IntervalMode_SetsTheScanIntervals(string radio, ulong sensor1, ulong sensor3, string shown)
 		{
 			P.Remote[3].Interval = 60000;
 			P.Remote[3].Sensor1.Interval = 5000;
@@ -174,6 +175,7 @@ namespace GaldeLia.Tests
 			{
 				Get<RadioButton>(c, radio).Checked = true;
 				Click(c, radio + "_Click");
+				Assert.Equal(shown, Get<Panel>(c, "panelRemote03").Controls.OfType<Label>().Single(l => l.Name.EndsWith("S1ScanTime")).Text);
 			}
 			Assert.Equal(sensor1, P.Remote[3].ScanControl1.Interval);
 			Assert.Equal(sensor3, P.Remote[3].ScanControl3.Interval);
