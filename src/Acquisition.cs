@@ -162,9 +162,9 @@ namespace GaldeLia
             bool Exist = false;
             byte Temperature = 0;
 
-            // Sending.NwkAddr now refers to this remote's own address array. Later in-place writes
-            // to Sending.NwkAddr elsewhere modify that array.
-            Parameter.Sending.NwkAddr = Remote[Remote_Number].NetworkAddress;
+            // Sending.NwkAddr gets a copy of this remote's address, so later in-place writes to
+            // Sending.NwkAddr elsewhere leave the remote's own array alone.
+            Parameter.Sending.NwkAddr = (byte[])Remote[Remote_Number].NetworkAddress.Clone();
             Exist = Remote[Remote_Number].Exist && Remote[Remote_Number].MeasureStatus;
             if (Exist)
             {
@@ -176,6 +176,7 @@ namespace GaldeLia
                     (Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
                 Transmitter.Send_Network_Command();
                 Utillities.Received_or_Timeout(5, ELRINIA_M5Constant.T_RECEIVE, false);
+                Parameter.received = false;
                 TxComplete &= Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
                 if (TxComplete) { Temperature = Parameter.Receiving.Temperature; }
 
@@ -186,6 +187,7 @@ namespace GaldeLia
                     (Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
                 Transmitter.Send_Network_Command();
                 Utillities.Received_or_Timeout(5, ELRINIA_M5Constant.T_RECEIVE, false);
+                Parameter.received = false;
                 TxComplete &= Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
 
                 Remote[Remote_Number].ADCBatt  = Parameter.Receiving.ADCBatt;
@@ -539,6 +541,7 @@ namespace GaldeLia
                         (Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
                     Transmitter.Send_Network_Command();
                     Remote[Remote_Number].DataStatus.Reply[0] = Utillities.Received_or_Timeout(5, ELRINIA_M5Constant.T_RECEIVE, false);
+                    Parameter.received = false;
                     Remote[Remote_Number].DataStatus.Acquired[0] = Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
 
                     if (Remote[Remote_Number].DataStatus.Acquired[0])
@@ -559,16 +562,17 @@ namespace GaldeLia
                 // Averages the new value with up to three previous ones, where MinLast = min(3,
                 // LastDisplayed). For example, with LastDisplayed=5 the new value plus [1]..[3]
                 // are summed and divided by 4. With LastDisplayed=0 only the new value is kept,
-                // divided by 1. The sum is truncated to Int16 after each addition.
+                // divided by 1. The sum is kept in an int, so it cannot wrap.
                 if (Others.DoAverage) // if do average..
                 {
                     // Moving Average        
                     int MinLast = ( 3 > Remote[Remote_Number].ScanControl1.LastDisplayed) ? Remote[Remote_Number].ScanControl1.LastDisplayed : 3;
+                    int Sum = dat;
                     for (int i= 1; i <= MinLast; i++)
                     {
-                        dat = (Int16)(dat + Data[Remote_Number].MeasuredData1[i]);
+                        Sum += Data[Remote_Number].MeasuredData1[i];
                     }
-                    dat = (Int16)(dat / (MinLast + 1));
+                    dat = (Int16)(Sum / (MinLast + 1));
                 }
 
                 Data[Remote_Number].MeasuredData1[0] = dat;
@@ -597,6 +601,7 @@ namespace GaldeLia
                         (Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
                     Transmitter.Send_Network_Command();
                     Remote[Remote_Number].DataStatus.Reply[1] = Utillities.Received_or_Timeout(5, ELRINIA_M5Constant.T_RECEIVE, false);
+                    Parameter.received = false;
                     Remote[Remote_Number].DataStatus.Acquired[1] = Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
 
                     if (Remote[Remote_Number].DataStatus.Acquired[1])
@@ -615,11 +620,12 @@ namespace GaldeLia
                 { 
                     // Moving Average        
                     int MinLast = (3 > Remote[Remote_Number].ScanControl2.LastDisplayed) ? Remote[Remote_Number].ScanControl2.LastDisplayed : 3;
+                    int Sum = dat;
                     for (int i=1; i <= MinLast; i++)
                     {
-                        dat = (Int16)(dat + Data[Remote_Number].MeasuredData2[i]);
+                        Sum += Data[Remote_Number].MeasuredData2[i];
                     }
-                    dat = (Int16)(dat / (MinLast + 1));
+                    dat = (Int16)(Sum / (MinLast + 1));
                 }
 
                 Data[Remote_Number].MeasuredData2[0] = dat;
@@ -647,6 +653,7 @@ namespace GaldeLia
                         (Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
                     Transmitter.Send_Network_Command();
                     Remote[Remote_Number].DataStatus.Reply[2] = Utillities.Received_or_Timeout(5, ELRINIA_M5Constant.T_RECEIVE, false);
+                    Parameter.received = false;
                     Remote[Remote_Number].DataStatus.Acquired[2] = Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
 
                     if (Remote[Remote_Number].DataStatus.Acquired[2])
@@ -665,18 +672,19 @@ namespace GaldeLia
                 { 
                     // Moving Average        
                     int MinLast = (3 > Remote[Remote_Number].ScanControl3.LastDisplayed) ? Remote[Remote_Number].ScanControl3.LastDisplayed : 3;
+                    int Sum = dat;
                     for (int i = 1; i <= MinLast; i++)
                     {
-                        dat = (Int16)(dat + Data[Remote_Number].MeasuredData3[i]);
+                        Sum += Data[Remote_Number].MeasuredData3[i];
                     }
-                    dat = (Int16)(dat / (MinLast + 1));
+                    dat = (Int16)(Sum / (MinLast + 1));
                 }
 
                 Data[Remote_Number].MeasuredData3[0] = dat;
             }
 
-            // Cleared only once, after all three reads, so a reply left unconsumed here does not
-            // satisfy the next wait.
+            // Cleared after each read above and once more here, so a reply left unconsumed does
+            // not satisfy the next wait.
             Parameter.received = false;
         }
         
@@ -857,7 +865,9 @@ namespace GaldeLia
 
             if (Beetle[BeetleNumber].Active)
             {
-                int Nwk = 1 + BeetleNumber;
+                // Beetle[k] keeps its unit's own address; after NetworkFormation packs the units
+                // found, k + 1 is not that address once a gap exists.
+                int Nwk = Beetle[BeetleNumber].NwkAddr[1] * 256 + Beetle[BeetleNumber].NwkAddr[0];
                 Parameter.Sending.NwkAddr[0] = (byte)(Nwk % 256);
                 Parameter.Sending.NwkAddr[1] = (byte)(Nwk / 256);
 
@@ -899,7 +909,7 @@ namespace GaldeLia
 
             if (Beetle[BeetleNumber].Active)
             {
-                int Nwk = 1 + BeetleNumber;
+                int Nwk = Beetle[BeetleNumber].NwkAddr[1] * 256 + Beetle[BeetleNumber].NwkAddr[0];
                 Parameter.Sending.NwkAddr[0] = (byte)(Nwk % 256);
                 Parameter.Sending.NwkAddr[1] = (byte)(Nwk / 256);
                 Parameter.Remote.Bank02.CurrNwkAddress = Parameter.Sending.NwkAddr;

@@ -344,7 +344,7 @@ namespace GaldeLia
                 ProtocolMode work = (ProtocolMode)Parameter.Receiving.Val[0];
                 if (work != Mode)
                 {
-                    Parameter.Sending.Val = new byte[1] { (byte)Mode };
+                    Parameter.Sending.Val = new byte[2] { (byte)Mode, 0x00 };
 
                     Parameter.Send_Buffer_Length = Transmitter.Command_SetRegister(Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span, Parameter.Sending.Val);
 
@@ -440,7 +440,7 @@ namespace GaldeLia
             Parameter.Sending.Bank = 0x04;
             Parameter.Sending.Reg = 0x00;
             Parameter.Sending.Span = 0x01;
-            Parameter.Sending.Val = new byte[1] { (byte)Mode };
+            Parameter.Sending.Val = new byte[2] { (byte)Mode, 0x00 };
             Parameter.Send_Buffer_Length = Transmitter.Command_SetRegister(Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span, Parameter.Sending.Val);
             bool ret = Transmitter.Send_Network_Command();
 

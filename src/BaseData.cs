@@ -269,14 +269,14 @@ BaseData.Max_ProductName)]
             NA
         };
         /// <summary>
-        /// All five allowances are the same integer 10; the Absolute limits multiply the Permitted
-        /// value by this number.
+        /// All five allowances are the same 10 % margin (0.1); the Absolute limits widen the
+        /// Permitted value by this fraction.
         /// </summary>
-        public const int Temp_Allowance = 10;		//log許容値 10%余裕を持たせている
-        public const int Presuure_Allowance = 10;
-        public const int Flow_Aloowance = 10;
-        public const int Accel_Allowance = 10;
-        public const int Humidity_Aloowance = 10;
+        public const float Temp_Allowance = 0.1f;		//log許容値 10%余裕を持たせている
+        public const float Presuure_Allowance = 0.1f;
+        public const float Flow_Aloowance = 0.1f;
+        public const float Accel_Allowance = 0.1f;
+        public const float Humidity_Aloowance = 0.1f;
         /// <summary>
         /// Fixed length of every ProductName.Name array and of its marshalled block; a change here
         /// must match the data passed through the struct.

@@ -501,9 +501,9 @@ namespace GaldeLia
                        temp = MDTW_M5Parameter.Data[RemoteNumber].CalculatedData1[i] - ave;
                        sub = sub + (temp * temp);
                    }
-                   // The sum of squared deviations is square-rooted and then divided by the count.
-                   // For example, samples 1, 2 and 3 give sqrt(2) / 3, about 0.471405.
-                   sub = Math.Sqrt(sub); div = sub / (MDTW_M5Parameter.Remote[RemoteNumber].ScanControl1.LastDisplayed - 1);
+                   // The standard deviation is the root of the mean squared deviation. For example,
+                   // samples 1, 2 and 3 give sqrt(2 / 3), about 0.816497.
+                   div = Math.Sqrt(sub / (MDTW_M5Parameter.Remote[RemoteNumber].ScanControl1.LastDisplayed - 1));
                    u = MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[RemoteNumber].Sensor1.Kind);
                    s = String.Format("母数：{0} 平均値:{1:0.000}{2}", MDTW_M5Parameter.Remote[RemoteNumber].ScanControl1.LastDisplayed - 1, ave, u);
                    s = s + String.Format("\n最大値：{0:0.00}{1} 最小値：{2:0.00}{3}　標準偏差：{4:0.000000}", max, u, min, u, div);
@@ -520,7 +520,7 @@ namespace GaldeLia
                        temp = MDTW_M5Parameter.Data[RemoteNumber].CalculatedData2[i] - ave;
                        sub = sub + (temp * temp);
                    }
-                   sub = Math.Sqrt(sub); div = sub / (MDTW_M5Parameter.Remote[RemoteNumber].ScanControl2.LastDisplayed - 1);
+                   div = Math.Sqrt(sub / (MDTW_M5Parameter.Remote[RemoteNumber].ScanControl2.LastDisplayed - 1));
                    u = MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[RemoteNumber].Sensor2.Kind);
                    s = String.Format("母数：{0} 平均値:{1:0.000}{2}", MDTW_M5Parameter.Remote[RemoteNumber].ScanControl2.LastDisplayed - 1, ave, u);
                    s = s + String.Format("\n最大値：{0:0.00}{1} 最小値：{2:0.00}{3}　標準偏差：{4:0.000000}", max, u, min, u, div);
@@ -537,7 +537,7 @@ namespace GaldeLia
                        temp = MDTW_M5Parameter.Data[RemoteNumber].CalculatedData3[i] - ave;
                        sub = sub + (temp * temp);
                    }
-                   sub = Math.Sqrt(sub); div = sub / (MDTW_M5Parameter.Remote[RemoteNumber].ScanControl3.LastDisplayed - 1);
+                   div = Math.Sqrt(sub / (MDTW_M5Parameter.Remote[RemoteNumber].ScanControl3.LastDisplayed - 1));
                    u = MDTW_M5Constant.EnumName_Unit(MDTW_M5Parameter.Remote[RemoteNumber].Sensor3.Kind);
                    s = String.Format("母数：{0} 平均値:{1:0.000}{2}", MDTW_M5Parameter.Remote[RemoteNumber].ScanControl3.LastDisplayed - 1, ave, u);
                    s = s + String.Format("\n最大値：{0:0.00}{1} 最小値：{2:0.00}{3}　標準偏差：{4:0.000000}", max, u, min, u, div);

@@ -577,7 +577,9 @@ namespace GaldeLia
             double tmp = 0;
 
             // 直近の箇所を記録する
-            int Last = MDTW_M5Parameter.Remote[0].ScanControl1.LastDisplayed - 1;
+            int Last = (MDTW_M5Parameter.Remote[0].DispSensor == 1) ? MDTW_M5Parameter.Remote[0].ScanControl2.LastDisplayed - 1
+                       : (MDTW_M5Parameter.Remote[0].DispSensor == 2) ? MDTW_M5Parameter.Remote[0].ScanControl3.LastDisplayed - 1
+                       : MDTW_M5Parameter.Remote[0].ScanControl1.LastDisplayed - 1;
 
             // 画面全体を塗りつぶす
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack),

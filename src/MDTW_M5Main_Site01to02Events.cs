@@ -231,9 +231,11 @@ namespace GaldeLia
 
         private void Draw_GraphAllBeetle01(Graphics g)
         {
-            // The overall graph uses one sample fewer than the main graph, and its count always
-            // comes from ScanControl1, whichever sensor is selected.
-            int lastDisplayed = MDTW_M5Parameter.Remote[1].ScanControl1.LastDisplayed - 1;
+            // The overall graph uses one sample fewer than the main graph, and its count comes
+            // from the ScanControl of the selected sensor.
+            int lastDisplayed = (MDTW_M5Parameter.Remote[1].DispSensor == 1) ? MDTW_M5Parameter.Remote[1].ScanControl2.LastDisplayed - 1
+                                : (MDTW_M5Parameter.Remote[1].DispSensor == 2) ? MDTW_M5Parameter.Remote[1].ScanControl3.LastDisplayed - 1
+                                : MDTW_M5Parameter.Remote[1].ScanControl1.LastDisplayed - 1;
             // The panel is filled and the name and limits are written before the count check. The
             // header therefore shows even when no trace can be drawn.
             g.FillRectangle((Brush)new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, this.panelBeetle01.Width, this.panelBeetle01.Height);

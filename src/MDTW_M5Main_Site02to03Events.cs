@@ -142,9 +142,11 @@ namespace GaldeLia
         private void Draw_GraphAllBeetle02(Graphics g)
         {
             double Data;
-            // The point count for the overall graph comes from ScanControl1.LastDisplayed for
-            // every sensor. For example, LastDisplayed 50 gives 49 points, indices 0 to 48.
-            int LineCntLast = MDTW_M5Parameter.Remote[2].ScanControl1.LastDisplayed - 1;      // LastDisplayedは「行数」＝Length
+            // The point count for the overall graph comes from the shown sensor's LastDisplayed.
+            // For example, LastDisplayed 50 gives 49 points, indices 0 to 48.
+            int LineCntLast = (MDTW_M5Parameter.Remote[2].DispSensor == 1) ? MDTW_M5Parameter.Remote[2].ScanControl2.LastDisplayed - 1
+                              : (MDTW_M5Parameter.Remote[2].DispSensor == 2) ? MDTW_M5Parameter.Remote[2].ScanControl3.LastDisplayed - 1
+                              : MDTW_M5Parameter.Remote[2].ScanControl1.LastDisplayed - 1;      // LastDisplayedは「行数」＝Length
             //表示領域を青で塗る
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, panelBeetle02.Width, panelBeetle02.Height);
             // The remote name and both limit strings are drawn at fixed pixel positions 130, 310

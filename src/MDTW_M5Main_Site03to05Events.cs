@@ -12,7 +12,9 @@ namespace GaldeLia
         {
             double calculatedData = 0.0;
             int Height = this.panelBeetle03.Height;
-            int num2 = MDTW_M5Parameter.Remote[3].ScanControl1.LastDisplayed - 1;
+            int num2 = (MDTW_M5Parameter.Remote[3].DispSensor == 1) ? MDTW_M5Parameter.Remote[3].ScanControl2.LastDisplayed - 1
+                       : (MDTW_M5Parameter.Remote[3].DispSensor == 2) ? MDTW_M5Parameter.Remote[3].ScanControl3.LastDisplayed - 1
+                       : MDTW_M5Parameter.Remote[3].ScanControl1.LastDisplayed - 1;
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, this.panelBeetle02.Width, this.panelBeetle02.Height);
             g.DrawString(MDTW_M5Parameter.Remote[3].RemoteName, new Font(this.panelBeetle03.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)130f, (float)8f);
             string s = MDTW_M5Parameter.EnumFormat_SensorPermitted(3, MDTW_M5Parameter.Remote[3].DispSensor, true);
@@ -524,7 +526,9 @@ namespace GaldeLia
         {
             double calculatedData = 0.0;
             int Height = this.panelBeetle04.Height;
-            int num2 = MDTW_M5Parameter.Remote[4].ScanControl1.LastDisplayed - 1;
+            int num2 = (MDTW_M5Parameter.Remote[4].DispSensor == 1) ? MDTW_M5Parameter.Remote[4].ScanControl2.LastDisplayed - 1
+                       : (MDTW_M5Parameter.Remote[4].DispSensor == 2) ? MDTW_M5Parameter.Remote[4].ScanControl3.LastDisplayed - 1
+                       : MDTW_M5Parameter.Remote[4].ScanControl1.LastDisplayed - 1;
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, this.panelBeetle04.Width, this.panelBeetle04.Height);
             g.DrawString(MDTW_M5Parameter.Remote[4].RemoteName, new Font(this.panelBeetle04.Font.Name, 10.5f), new SolidBrush(Color.Black), (float)130f, (float)8f);
             string s = MDTW_M5Parameter.EnumFormat_SensorPermitted(4, MDTW_M5Parameter.Remote[4].DispSensor, true);

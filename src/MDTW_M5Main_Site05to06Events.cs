@@ -470,9 +470,11 @@ namespace GaldeLia
         private void Draw_GraphAllBeetle05( Graphics g )
         {
             double DataData;
-            // The point count always comes from ScanControl1, whichever sensor is shown. It plots
-            // indices 0 to ReadPosition - 1, one fewer than LastDisplayed.
-            int ReadPosition = ELRINIA_M5Parameter.Remote[ 5 ].ScanControl1.LastDisplayed - 1;
+            // The point count comes from the shown sensor's ScanControl. It plots indices 0 to
+            // ReadPosition - 1, one fewer than LastDisplayed.
+            int ReadPosition = (ELRINIA_M5Parameter.Remote[ 5 ].DispSensor == 1) ? ELRINIA_M5Parameter.Remote[ 5 ].ScanControl2.LastDisplayed - 1
+                               : (ELRINIA_M5Parameter.Remote[ 5 ].DispSensor == 2) ? ELRINIA_M5Parameter.Remote[ 5 ].ScanControl3.LastDisplayed - 1
+                               : ELRINIA_M5Parameter.Remote[ 5 ].ScanControl1.LastDisplayed - 1;
 
             // Fills the entire panel first so the text and curve are not drawn over the previous
             // frame.

@@ -503,7 +503,9 @@ namespace GaldeLia
 					int GN;
 
 					//描かれているグラフ集合の長さ求める。
-					GN = MDTW_M5Parameter.Remote[6].ScanControl1.LastDisplayed - 1;
+					GN = (MDTW_M5Parameter.Remote[6].DispSensor == 1) ? MDTW_M5Parameter.Remote[6].ScanControl2.LastDisplayed - 1
+					     : (MDTW_M5Parameter.Remote[6].DispSensor == 2) ? MDTW_M5Parameter.Remote[6].ScanControl3.LastDisplayed - 1
+					     : MDTW_M5Parameter.Remote[6].ScanControl1.LastDisplayed - 1;
 
 					//背景白クリア
 					g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, panelBeetle06.Width, panelBeetle06.Height);

@@ -275,10 +275,11 @@ namespace GaldeLia
         private void Draw_GraphAllBeetle07(Graphics g)
         {
             double d = 0;
-            // Every case takes its point count from ScanControl1, even when sensor 2 or 3 is
-            // shown. One less than LastDisplayed is used, so the last displayed sample is left out
-            // of this overview.
-            int num3 = MDTW_M5Parameter.Remote[7].ScanControl1.LastDisplayed - 1;
+            // Every case takes its point count from the shown sensor's ScanControl. One less than
+            // LastDisplayed is used, so the last displayed sample is left out of this overview.
+            int num3 = (MDTW_M5Parameter.Remote[7].DispSensor == 1) ? MDTW_M5Parameter.Remote[7].ScanControl2.LastDisplayed - 1
+                       : (MDTW_M5Parameter.Remote[7].DispSensor == 2) ? MDTW_M5Parameter.Remote[7].ScanControl3.LastDisplayed - 1
+                       : MDTW_M5Parameter.Remote[7].ScanControl1.LastDisplayed - 1;
             // The whole panel is painted over each time, so earlier overview drawings never show
             // through.
             g.FillRectangle(new SolidBrush(MDTW_M5Parameter.ColorGraphBack), 0, 0, panelBeetle07.Width, panelBeetle07.Height);

@@ -566,9 +566,10 @@ namespace GaldeLia
                     {
                         temp.AbsoluteMin = TempD;
                     }
-                    // The angle box is parsed as an integer into Percent. Text with a decimal
-                    // point fails the parse, and the stored value is kept.
-                    if (int.TryParse(textBoxSensor0Angle.Text, out TempI))
+                    // The angle box is parsed as an integer into Percent. The two decimals it is
+                    // shown with (40.00) are accepted; a fraction (40.5) fails, and the stored
+                    // value is kept.
+                    if (int.TryParse(textBoxSensor0Angle.Text, System.Globalization.NumberStyles.Number, null, out TempI))
                     {
                         temp.Percent = TempI;
                     }
@@ -614,7 +615,7 @@ namespace GaldeLia
                     {
                         temp.AbsoluteMin = TempD;
                     }
-                    if (int.TryParse(textBoxSensor1Angle.Text, out TempI))
+                    if (int.TryParse(textBoxSensor1Angle.Text, System.Globalization.NumberStyles.Number, null, out TempI))
                     {
                         temp.Percent = TempI;
                     }
@@ -660,7 +661,7 @@ namespace GaldeLia
                     {
                         temp.AbsoluteMin = TempD;
                     }
-                    if (int.TryParse(textBoxSensor2Angle.Text, out TempI))
+                    if (int.TryParse(textBoxSensor2Angle.Text, System.Globalization.NumberStyles.Number, null, out TempI))
                     {
                         temp.Percent = TempI;
                     }
@@ -706,7 +707,7 @@ namespace GaldeLia
                     {
                         temp.AbsoluteMin = TempD;
                     }
-                    if (int.TryParse(textBoxSensor3Angle.Text, out TempI))
+                    if (int.TryParse(textBoxSensor3Angle.Text, System.Globalization.NumberStyles.Number, null, out TempI))
                     {
                         temp.Percent = TempI;
                     }
@@ -752,7 +753,7 @@ namespace GaldeLia
                     {
                         temp.AbsoluteMin = TempD;
                     }
-                    if (int.TryParse(textBoxSensor4Angle.Text, out TempI))
+                    if (int.TryParse(textBoxSensor4Angle.Text, System.Globalization.NumberStyles.Number, null, out TempI))
                     {
                         temp.Percent = TempI;
                     }

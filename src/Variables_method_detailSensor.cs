@@ -264,9 +264,9 @@ namespace GaldeLia
             {
                 ELRINIA_M5Parameter.Remote[ ELRINIA_M5Parameter.Selected_Remote ].Sensor1.AbsoluteMin = tempsensor;
             }
-            // Percent is filled from the MaxAngle box as an int, so text with a decimal point
-            // leaves it unchanged.
-            if ( int.TryParse( textBoxDetailSensor1MaxAngle.Text, out tempangle ) == true )
+            // Percent is filled from the MaxAngle box as an int. The two decimals it is shown
+            // with are accepted; a fraction leaves it unchanged.
+            if ( int.TryParse( textBoxDetailSensor1MaxAngle.Text, System.Globalization.NumberStyles.Number, null, out tempangle ) == true )
             {
                 ELRINIA_M5Parameter.Remote[ ELRINIA_M5Parameter.Selected_Remote ].Sensor1.Percent = tempangle;
             }
@@ -318,7 +318,7 @@ namespace GaldeLia
             {
                 ELRINIA_M5Parameter.Remote[ ELRINIA_M5Parameter.Selected_Remote ].Sensor2.AbsoluteMin = tempsensor;
             }
-            if ( int.TryParse( textBoxDetailSensor2MaxAngle.Text, out tempangle ) == true )
+            if ( int.TryParse( textBoxDetailSensor2MaxAngle.Text, System.Globalization.NumberStyles.Number, null, out tempangle ) == true )
             {
                 ELRINIA_M5Parameter.Remote[ ELRINIA_M5Parameter.Selected_Remote ].Sensor2.Percent = tempangle;
             }
@@ -369,7 +369,7 @@ namespace GaldeLia
             {
                 ELRINIA_M5Parameter.Remote[ ELRINIA_M5Parameter.Selected_Remote ].Sensor3.AbsoluteMin = tempsensor;
             }
-            if ( int.TryParse( textBoxDetailSensor3MaxAngle.Text, out tempangle ) == true )
+            if ( int.TryParse( textBoxDetailSensor3MaxAngle.Text, System.Globalization.NumberStyles.Number, null, out tempangle ) == true )
             {
                 ELRINIA_M5Parameter.Remote[ ELRINIA_M5Parameter.Selected_Remote ].Sensor3.Percent = tempangle;
             }

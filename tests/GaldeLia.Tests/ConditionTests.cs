@@ -28,6 +28,7 @@ namespace GaldeLia.Tests
 		public void UserTag_WriteThenRead_KeepsSensorKindAndName()
 		{
 			P.Beetle[1].Active = true;
+			P.Beetle[1].NwkAddr[0] = 2;	// 子機のアドレス（NetworkFormation・Find_Remote が入れる）
 			Acquisition.Read_UserTagSensor(1);
 			var old = P.Beetle[1];
 			try
@@ -37,6 +38,7 @@ namespace GaldeLia.Tests
 				Assert.True(Acquisition.Write_UserTagSensor(1));
 				P.Init_Beetle();
 				P.Beetle[1].Active = true;
+				P.Beetle[1].NwkAddr[0] = 2;
 				Acquisition.Read_UserTagSensor(1);
 				Assert.Equal(new[] { Kind.ThermoCouple, Kind.Pressure, Kind.Humidity }, new[] { P.Beetle[1].Sensor1, P.Beetle[1].Sensor2, P.Beetle[1].Sensor3 });
 				Assert.Equal("金型２号", P.Beetle[1].Name);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Text;
@@ -127,6 +128,45 @@ namespace GaldeLia.Tests
 				int[] clicked = (int[])typeof(MDTW_M5Main).GetField("Clicked_Position", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 				Assert.Equal(0, clicked[0]);
 			}
+		}
+
+		// 全体グラフは表示中のセンサーの測定数で描く：第１センサーに値がなくても第２センサーの線が出る
+		[Fact]
+		public void GraphAll_DrawsTheShownSensorsSamples()
+		{
+			using (MDTW_M5Main form = new MDTW_M5Main())
+			using (Bitmap bmp = new Bitmap(630, 312))
+			{
+				ELRINIA_M5Parameter.Remote[2].DispSensor = 1;
+				ELRINIA_M5Parameter.Remote[2].ScanControl2.LastDisplayed = 40;
+				ELRINIA_M5Parameter.Remote[2].Sensor2.AbsoluteMin = 0;	// 値 0 は下端の行 260
+				using (Graphics g = Graphics.FromImage(bmp)) Call(form, "Draw_GraphAllBeetle02", g);
+				Assert.Equal(ELRINIA_M5Parameter.ColorGraph2.ToArgb(), bmp.GetPixel(5, 260).ToArgb());
+			}
+		}
+
+		// 統計値：標準偏差は偏差の二乗平均の平方根（1, 2, 3 なら √(2/3)）
+		[Fact]
+		public void Statistics_StandardDeviation_IsTheRootOfTheMeanSquare()
+		{
+			using (MDTW_M5Main form = new MDTW_M5Main())
+			{
+				ELRINIA_M5Parameter.Remote[1].ScanControl2.LastDisplayed = 4;
+				new double[] { 1, 2, 3 }.CopyTo(ELRINIA_M5Parameter.Data[1].CalculatedData2, 0);
+				Assert.Contains("標準偏差：0.816497", (string)Call(form, "String_Stat", 1, 1));
+			}
+		}
+
+		// 平均計測：1 万カウント台の値を足しても桁あふれしない
+		[Fact]
+		public void Measurement_AverageOfLargeReadings_DoesNotWrap()
+		{
+			RegisterPressureSite();
+			ELRINIA_M5Parameter.Others.DoAverage = true;
+			ELRINIA_M5Parameter.Remote[1].ScanControl2.LastDisplayed = 3;
+			for (int i = 0; i < 3; i++) ELRINIA_M5Parameter.Data[1].MeasuredData2[i] = 12000;
+			Acquisition.Measurement();
+			Assert.InRange(ELRINIA_M5Parameter.Data[1].MeasuredData2[0], (short)9100, (short)9400);
 		}
 
 		// 読まれていないセンサーのブロックは満杯とみなさない：測定停止まで当日のファイルは書かれない

@@ -127,13 +127,14 @@ namespace GaldeLia.Tests
 			Assert.Equal(K.Acquisition_Type.ADCEvent, P.Sensor[3].Method);
 		}
 
-		// センサー種の欄は、読めた値だけを取る（空・文字は元のまま、許容最大角は整数のみ）
+		// センサー種の欄は、読めた値だけを取る（空・文字は元のまま、許容最大角は表示どおりの 40.00 も取り、端数は元のまま）
 		[Theory]
 		[InlineData("textBoxSensor0PermittedMin", "-5.5", "PermittedMin", -5.5)]
 		[InlineData("textBoxSensor0PermittedMin", "abc", "PermittedMin", 149.0)]
 		[InlineData("textBoxSensor0PermittedMin", "", "PermittedMin", 149.0)]
 		[InlineData("textBoxSensor0Angle", "40", "Percent", 40)]
-		[InlineData("textBoxSensor0Angle", "40.00", "Percent", 50)]
+		[InlineData("textBoxSensor0Angle", "40.00", "Percent", 40)]
+		[InlineData("textBoxSensor0Angle", "40.5", "Percent", 50)]
 		public void SensorType_BoxesParsedOnPanelClick(string box, string text, string field, double expected)
 		{
 			var v = Open(0);
@@ -185,6 +186,16 @@ namespace GaldeLia.Tests
 			P.Remote[1].Material = BaseData.Select_PlasticByName("PS");
 			Do(v, "panelBeetle_DoubleClick");
 			Assert.Contains("1.0E+016以上", C<Label>(v, "labelDetailMaterialResistance").Text);
+		}
+
+		[Fact]	// 詳細の材料：表示限界は許容限界の 10% 外側
+		public void Detail_MaterialDisplayLimits_TenPercentOutside()
+		{
+			var v = Open(1);
+			P.Remote[1].Material = BaseData.Select_PlasticByName("PS");	// 射出成形温度 163～316
+			Do(v, "panelBeetle_DoubleClick");
+			Do(v, "panelDetailMaterial_DoubleClick");
+			Assert.Equal("表示限界: 146.7～347.6度C", C<Label>(v, "labelDetailMaterialTempAbsolute").Text);
 		}
 
 		[Fact]	// 樹脂情報
